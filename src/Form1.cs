@@ -6,8 +6,35 @@ using System.Security.Cryptography;
 using System.Management;
 namespace V49_SETUP
 {
+    /// <summary>
+    /// 页签1的四个页面；仪表流量传感器、写入参数与参数设置是同一页
+    /// </summary>
+    public enum 操作界面
+    {
+        仪表流量传感器,
+        写入参数 = 仪表流量传感器,
+        参数设置 = 仪表流量传感器,
+        流量折线修正,
+        批量控制器,
+        流速折线修正,
+        协议测试
+    }
+
     public partial class 主窗口 : Form
     {
+        private Properties.Settings 设置 = Properties.Settings.Default;
+        private 操作界面 界面 = 操作界面.仪表流量传感器;
+        private int 语言, 最多语言种类 = 2;
+        private string 事件 = "";
+        private byte[] 数据包 = new byte[128], 校验字 = new byte[3], 引导字 = new byte[1];
+        private byte[] 串口接收数组 = new byte[0], 累积量数据 = new byte[48], 累积单位数据 = new byte[8];
+        private float[] 流量点数组 = new float[13], 系数数组 = new float[13], 流速点数组 = new float[15], 流速系数数组 = new float[15];
+        private int 流量点数, 流速点数, 重复, 已试设置, 错误次数计数, 允许错误次数;
+        private Parity 上次校验位 = Parity.None;
+        private bool 首次启动 = true, 批量未初始化 = true, 系数未清空 = true, 流速系数未清空 = true;
+        private bool 连接成功, 序列号授权, 上传, 下载, 复制, 开始复制, 同步, 清除累积量, 启动, 停止, 用户下载, 解析数据, 更改累积;
+        private bool 写入地址, 写参数, 写折线, 写流速, 写批量, 写累积, 写单位, 写正积, 写负积, 读取批量, 读取累积, 读取累积单位;
+
         public 主窗口() {
             InitializeComponent();
             this.Text += " (Ver " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString() + ")";
@@ -218,7 +245,7 @@ namespace V49_SETUP
             {
                 if (重复 > 0)
                 {
-                    延时(100, "", 0);
+                    延时(100, "连接", 0);
                 }
                 else
                 {
@@ -228,7 +255,7 @@ namespace V49_SETUP
                     }
                     else
                     {
-                        延时(100, "", 0);
+                        延时(100, "连接", 0);
                     }
                 }
             }
@@ -249,7 +276,7 @@ namespace V49_SETUP
                     使能所有按钮();
                     连接成功 = true;
                     if (首次启动) {
-                        延时(50, "", 3);
+                        延时(50, "读取地址", 3);
                     }
                     
                 }
@@ -261,7 +288,7 @@ namespace V49_SETUP
                     }
                     else
                     {
-                        延时(100, "", 0);
+                        延时(100, "连接", 0);
                     }
                 }
             }
@@ -273,7 +300,7 @@ namespace V49_SETUP
                 }
                 else
                 {
-                    延时(100, "", 0);
+                    延时(100, "连接", 0);
                 }
             }
         }
@@ -318,9 +345,10 @@ namespace V49_SETUP
                     radioButton快速连接.Enabled = false;
                     设置.串口号 = this.comboBox串口号.Text;
                     设置.波特率 = this.comboBox波特率.Text;
+                    设置.快速连接 = radioButton快速连接.Checked;
                     设置.Save();
                     设置.Reload();
-                    延时(100, "", 0);
+                    延时(100, "连接", 0);
                     提示信息(1);
                 }
                 catch (System.Exception ex)
@@ -356,6 +384,77 @@ namespace V49_SETUP
             事件定时器1.Stop();
             事件定时器1.Interval = 时间;
             事件定时器1.Start();
+        }
+
+        /// <summary>
+        /// 按界面设置串口：串口号、波特率、上次校验位、8位数据位、1位停止位
+        /// </summary>
+        private void 初始化串口()
+        {
+            串口.PortName = comboBox串口号.Text;
+            串口.BaudRate = Convert.ToInt32(comboBox波特率.Text);
+            串口.Parity = 上次校验位;
+            串口.DataBits = 8;
+            串口.StopBits = StopBits.One;
+            重复 = 2;
+            已试设置 = 0;
+        }
+
+        /// <summary>
+        /// 列出本机的串口
+        /// </summary>
+        private void 更新串口()
+        {
+            comboBox串口号.Items.Clear();
+            comboBox串口号.Items.AddRange(SerialPort.GetPortNames());
+        }
+
+        /// <summary>
+        /// 以当前的波特率与校验位唤醒仪表并查询序列号，由连接定时器判断应答
+        /// </summary>
+        private void 连接()
+        {
+            重复--;
+            textBox连接信息.Text = 串口.BaudRate + " " + 串口.Parity;
+            串口.DiscardInBuffer();
+            串口.Write(new string('\r', 串口.BaudRate / 38) + "ESN\r\n");
+            连接定时器.Interval = 300 + 960000 / 串口.BaudRate;
+            连接定时器.Start();
+        }
+
+        /// <summary>
+        /// 标准连接：换下一个校验位（None、Even、Odd），三个都试过换下一个波特率；
+        /// 每个设置试“重复”次，全部设置都试过仍无应答则记下出错并停止
+        /// </summary>
+        private void 继续连接()
+        {
+            Parity[] 校验位 = { Parity.None, Parity.Even, Parity.Odd };
+            if (++已试设置 >= comboBox波特率.Items.Count * 校验位.Length)
+            {
+                出错信息(2);
+                return;
+            }
+            int 下一个 = Array.IndexOf(校验位, 串口.Parity) + 1;
+            if (下一个 == 校验位.Length)
+            {
+                下一个 = 0;
+                串口.BaudRate = Convert.ToInt32(comboBox波特率.Items[(comboBox波特率.Items.IndexOf(Convert.ToString(串口.BaudRate)) + 1) % comboBox波特率.Items.Count]);
+            }
+            串口.Parity = 校验位[下一个];
+            重复 = 2;
+            延时(100, "连接", 0);
+        }
+
+        /// <summary>
+        /// 打开仪表的红外口
+        /// </summary>
+        private void 启动红外()
+        {
+            串口.Write("\r\nIR_E1&RING\r\n");
+            接收定时器.Stop();
+            接收定时器.Interval = 1152000 / 串口.BaudRate + 10;
+            接收定时器.Start();
+            提示信息(23);
         }
 
 

@@ -6,8 +6,12 @@ using System.Security.Cryptography;
 using System.Management;
 namespace V49_SETUP
 {
-    public class 主窗口 : System.Windows.Forms.Form
-    {private string 软件密匙, 软件密匙厂家, 授权文本; private bool 用户;
+    public partial class 主窗口 : System.Windows.Forms.Form
+    {private string 软件密匙, 软件密匙厂家, 授权文本; private bool 用户, 以色列, 中性;
+        /// <summary>
+        /// 授权文本所列的仪表序列号（以逗号分隔）；没有授权时为空
+        /// </summary>
+        private string[] 授权序列号 { get { return (授权文本 ?? "").Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries); } }
         private bool 检查授权()
         {
             try

@@ -1,0 +1,108 @@
+// 测试助手：主窗口在一个界面线程上构造与驱动（如程序那样），私有成员以反射取用。
+using System;
+using System.Collections.Concurrent;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace V49_SETUP.Tests
+{
+    public sealed class 界面 : IDisposable
+    {
+        private static readonly BlockingCollection<Action> 队列 = new BlockingCollection<Action>();
+        private const BindingFlags 私有 = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
+
+        static 界面()
+        {
+            Thread 线程 = new Thread(() => { foreach (Action 工作 in 队列.GetConsumingEnumerable()) 工作(); });
+            线程.IsBackground = true;
+            线程.SetApartmentState(ApartmentState.STA);
+            线程.Start();
+        }
+
+        /// <summary>在界面线程上执行测试，并把其中的异常抛回测试线程</summary>
+        public static void 运行(Action<界面> 测试)
+        {
+            Exception 异常 = null;
+            using (ManualResetEventSlim 完成 = new ManualResetEventSlim())
+            {
+                队列.Add(() =>
+                {
+                    try
+                    {
+                        using (界面 窗 = new 界面()) 测试(窗);
+                    }
+                    catch (Exception e) { 异常 = e; }
+                    完成.Set();
+                });
+                完成.Wait();
+            }
+            if (异常 != null) throw new Exception(异常.Message, 异常);
+        }
+
+        public readonly 主窗口 窗体 = new 主窗口();
+
+        public T 取<T>(string 名称)
+        {
+            return (T)typeof(主窗口).GetField(名称, 私有).GetValue(窗体);
+        }
+
+        public void 设(string 名称, object 值)
+        {
+            typeof(主窗口).GetField(名称, 私有).SetValue(窗体, 值);
+        }
+
+        public object 调(string 方法, params object[] 参数)
+        {
+            try
+            {
+                return typeof(主窗口).GetMethod(方法, 私有).Invoke(窗体, 参数);
+            }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        public string 文字(string 控件) { return 取<Control>(控件).Text; }
+
+        public void 填(string 控件, string 文字) { 取<Control>(控件).Text = 文字; }
+
+        /// <summary>触发控件的事件（如 Click、Leave），由设计器所接的处理方法处理</summary>
+        public void 触发(string 控件, string 事件 = "Click")
+        {
+            typeof(Control).GetMethod("On" + 事件, 私有).Invoke(取<Control>(控件), new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>处理消息（定时器）直到条件成立</summary>
+        public bool 等待(Func<bool> 条件, int 毫秒 = 10000)
+        {
+            DateTime 限时 = DateTime.Now.AddMilliseconds(毫秒);
+            while (!条件())
+            {
+                if (DateTime.Now > 限时) return false;
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
+            return true;
+        }
+
+        public string 最后记录()
+        {
+            ListBox 记录 = 取<ListBox>("listBox操作记录");
+            return 记录.Items.Count == 0 ? "" : (string)记录.Items[记录.Items.Count - 1];
+        }
+
+        public void Dispose()
+        {
+            SerialPortClose();
+            窗体.Dispose();
+        }
+
+        private void SerialPortClose()
+        {
+            System.IO.Ports.SerialPort 串口 = 取<System.IO.Ports.SerialPort>("串口");
+            if (串口.IsOpen) 串口.Close();
+        }
+    }
+}
