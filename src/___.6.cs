@@ -184,12 +184,18 @@ namespace V49_SETUP
                     byte[] TxPassword;                  
                     TxPassword = MODBUS_RTU_WRITE_REG(1, 57, 34648);
                     串口.Write(TxPassword, 0, TxPassword.Length);
+                    接收定时器.Stop();
+                    接收定时器.Interval = 1152000 / 串口.BaudRate + 10;
+                    接收定时器.Start();
                     break;
 
                 case "写入累积量":
                     写累积 = true;
                     byte[] modbusTxbuffer = MODBUS_RTU_WRITE_REGS(1, 9, 24, 累积量数据);
                     串口.Write(modbusTxbuffer, 0, modbusTxbuffer.Length);
+                    接收定时器.Stop();
+                    接收定时器.Interval = 1152000 / 串口.BaudRate + 10;
+                    接收定时器.Start();
                     break;
 
                 case "写入正累积量":
@@ -201,6 +207,9 @@ namespace V49_SETUP
                     modbusIncBuffer[3] = IncBinaryArray[2];
                     byte[] modbusIncTxbuffer = MODBUS_RTU_WRITE_REGS(1, 9, 2, modbusIncBuffer);
                     串口.Write(modbusIncTxbuffer, 0, modbusIncTxbuffer.Length);
+                    接收定时器.Stop();
+                    接收定时器.Interval = 1152000 / 串口.BaudRate + 10;
+                    接收定时器.Start();
                     break;
 
                 case "写入负累积量":
@@ -212,12 +221,18 @@ namespace V49_SETUP
                     modbusDecBuffer[3] = DecBinaryArray[2];                    
                     byte[] modbusDecTxbuffer = MODBUS_RTU_WRITE_REGS(1, 13, 2, modbusDecBuffer);
                     串口.Write(modbusDecTxbuffer, 0, modbusDecTxbuffer.Length);
+                    接收定时器.Stop();
+                    接收定时器.Interval = 1152000 / 串口.BaudRate + 10;
+                    接收定时器.Start();
                     break;
 
                 case "写入累积单位":
                     写单位 = true;
                     byte[] modbusTxbufferUnit = MODBUS_RTU_WRITE_REGS(1, 174, 4, 累积单位数据);
                     串口.Write(modbusTxbufferUnit, 0, modbusTxbufferUnit.Length);
+                    接收定时器.Stop();
+                    接收定时器.Interval = 1152000 / 串口.BaudRate + 10;
+                    接收定时器.Start();
                     break;
 
                 default:
@@ -402,7 +417,7 @@ namespace V49_SETUP
             char[] PING数组 = new char[512];
             for (int i = 0; i < 512; i++) PING数组[i] = '\r';
             串口.Write(PING数组, 0, 串口.BaudRate / 38);
-            延时(300, "", 5);
+            延时(300, "发送ESN", 5);
         }
 
         private void button上传_Click(object sender, System.EventArgs e)
@@ -547,13 +562,13 @@ namespace V49_SETUP
         #region 定量控制器
         private void button启动_Click(object sender, System.EventArgs e)
         {
-            延时(100, "", 3);
+            延时(100, "启动定量控制器", 3);
             禁用全部按钮();
         }
 
         private void button停止_Click(object sender, System.EventArgs e)
         {
-            延时(100, "", 3);
+            延时(100, "停止定量控制器", 3);
             禁用全部按钮();
         }
         #endregion

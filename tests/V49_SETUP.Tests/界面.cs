@@ -43,6 +43,12 @@ namespace V49_SETUP.Tests
             if (异常 != null) throw new Exception(异常.Message, 异常);
         }
 
+        /// <summary>程序的设置（Properties.Settings.Default）</summary>
+        public static System.Configuration.ApplicationSettingsBase 设置
+        {
+            get { return (System.Configuration.ApplicationSettingsBase)typeof(主窗口).Assembly.GetType("V49_SETUP.Properties.Settings").GetProperty("Default").GetValue(null); }
+        }
+
         public readonly 主窗口 窗体 = new 主窗口();
 
         public T 取<T>(string 名称)
@@ -93,16 +99,19 @@ namespace V49_SETUP.Tests
             return 记录.Items.Count == 0 ? "" : (string)记录.Items[记录.Items.Count - 1];
         }
 
-        public void Dispose()
+        /// <summary>选好串口与连接方式，按串口开关，等到连上仪表并读完地址与参数</summary>
+        public void 连接(串口对 对, bool 快速 = false)
         {
-            SerialPortClose();
-            窗体.Dispose();
+            填("comboBox串口号", 对.程序端);
+            取<RadioButton>(快速 ? "radioButton快速连接" : "radioButton标准连接").Checked = true;
+            触发("button串口开关");
+            Assert.True(等待(() => 取<bool>("连接成功") && !取<bool>("首次启动") && 取<Button>("button上传").Enabled), 最后记录());
         }
 
-        private void SerialPortClose()
+        public void Dispose()
         {
-            System.IO.Ports.SerialPort 串口 = 取<System.IO.Ports.SerialPort>("串口");
-            if (串口.IsOpen) 串口.Close();
+            取<System.IO.Ports.SerialPort>("串口").Close();
+            窗体.Dispose();
         }
     }
 }
