@@ -93,6 +93,16 @@ namespace V49_SETUP.Tests
             return true;
         }
 
+        public string 提示(int 代码) { return 取<string[,]>("提示语言包")[代码, 取<int>("语言")]; }
+
+        public string 出错(int 代码) { return 取<string[,]>("错误语言包")[代码, 取<int>("语言")]; }
+
+        /// <summary>等到操作记录的最后一行是这句提示或出错</summary>
+        public void 等到(string 记录, int 毫秒 = 10000)
+        {
+            Assert.True(等待(() => 最后记录().EndsWith(记录), 毫秒), 最后记录());
+        }
+
         public string 最后记录()
         {
             ListBox 记录 = 取<ListBox>("listBox操作记录");
