@@ -86,7 +86,7 @@ namespace V49_SETUP
             System.IO.DirectoryInfo folder = new System.IO.DirectoryInfo(Application.StartupPath + "\\Parameter");
             foreach (FileInfo item in folder.GetFiles("*.INI"))
             {
-                comboBox加载参数.Items.Add(item.ToString());
+                comboBox加载参数.Items.Add(item.Name);
             }
         }
 

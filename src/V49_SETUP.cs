@@ -94,7 +94,7 @@ namespace V49_SETUP
             try
             {
                 数据包[3] = Convert.ToByte(this.textBox采样次数.Text);
-                if (数据包[2] < 50)
+                if (数据包[3] < 50)
                 {
                     this.textBox采样次数.ForeColor = Color.Black;
                 }

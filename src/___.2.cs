@@ -30,7 +30,7 @@ namespace V49_SETUP
                 }
                 // The comparison must come before the assignment, otherwise the field would always
                 // match and never turn red.
-                if (comboBox通道选择.Text != Convert.ToString(comboBox通道选择.Items[数据包[1] & 2]))
+                if (comboBox通道选择.Text != Convert.ToString(comboBox通道选择.Items[(数据包[1] & 3) - 1]))
                 {
                     comboBox通道选择.ForeColor = Color.Red;
                 }
@@ -38,9 +38,9 @@ namespace V49_SETUP
                 {
                     comboBox通道选择.ForeColor = Color.Black;
                 }
-                // The index is byte 1 masked with 2, so it is 0 or 2. An index past the item count
-                // throws, and the catch then skips every field after this one.
-                comboBox通道选择.SelectedIndex = 数据包[1] & 2;
+                // The low two bits hold the channel index plus one, as 生成数据包 stores it. An index
+                // outside the list throws, and the catch then skips every field after this one.
+                comboBox通道选择.SelectedIndex = (数据包[1] & 3) - 1;
                 if ((数据包[1] & 64) == 64)
                 {
                     checkBox单向测量.Checked = true;
@@ -58,14 +58,16 @@ namespace V49_SETUP
                     checkBoxM00.Checked = false;
                 }
                 // Bit 128 with bit 32 clear ticks the first box, and with bit 32 set ticks the
-                // second. In these two cases the other box keeps whatever state it had.
+                // second. Each case clears the other box.
                 if ((数据包[1] & 128) == 128 && (数据包[1] & 32) != 32)
                 {
                     checkBox大于500.Checked = true;
+                    checkBox大于1000.Checked = false;
                 }
                 else if ((数据包[1] & 128) == 128 && (数据包[1] & 32) == 32)
                 {
                     checkBox大于1000.Checked = true;
+                    checkBox大于500.Checked = false;
                 }
                 else
                 {
@@ -749,7 +751,7 @@ namespace V49_SETUP
                     // Nothing in this method resets BackColor, so the red stays on later parses.
                     comboBox通道选择.BackColor = Color.Red;
                 }
-                comboBox通道选择.Text = Convert.ToString(comboBox通道选择.Items[数据包[1] & 2]);
+                comboBox通道选择.Text = Convert.ToString(comboBox通道选择.Items[(数据包[1] & 3) - 1]);
                 if ((数据包[1] & 64) == 64)
                 {
                     checkBox单向测量.Checked = true;

@@ -74,10 +74,34 @@ namespace V49_SETUP.Tests
 
         public void 填(string 控件, string 文字) { 取<Control>(控件).Text = 文字; }
 
-        /// <summary>触发控件的事件（如 Click、Leave），由设计器所接的处理方法处理</summary>
-        public void 触发(string 控件, string 事件 = "Click")
+        /// <summary>触发控件或组件的事件（如 Click、Leave、FileOk），由设计器所接的处理方法处理</summary>
+        public void 触发(string 控件, string 事件 = "Click", EventArgs 参数 = null)
         {
-            typeof(Control).GetMethod("On" + 事件, 私有).Invoke(取<Control>(控件), new object[] { EventArgs.Empty });
+            object 对象 = 取<object>(控件);
+            try
+            {
+                对象.GetType().GetMethod("On" + 事件, 私有).Invoke(对象, new object[] { 参数 ?? EventArgs.Empty });
+            }
+            catch (TargetInvocationException e) { throw e.InnerException; }
+        }
+
+        /// <summary>做一件会弹出模态对话框的事，并关掉弹出的对话框；返回关掉的个数</summary>
+        public int 关掉对话框(Action 动作)
+        {
+            int 个数 = 0;
+            using (System.Windows.Forms.Timer 定时 = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                定时.Tick += (s, e) =>
+                {
+                    foreach (Form 对话框 in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)))
+                    {
+                        if (对话框 != 窗体) { 对话框.Close(); 个数++; }
+                    }
+                };
+                定时.Start();
+                动作();
+            }
+            return 个数;
         }
 
         /// <summary>处理消息（定时器）直到条件成立</summary>
