@@ -4764,22 +4764,18 @@ namespace V49_SETUP
             // 
             // 事件定时器1
             // 
-            this.事件定时器1.Interval = 100;
             this.事件定时器1.Tick += new System.EventHandler(this.事件定时器1_Tick);
             // 
             // 连接定时器
             // 
-            this.连接定时器.Interval = 100;
             this.连接定时器.Tick += new System.EventHandler(this.连接定时器_Tick);
             // 
             // 接收定时器
             // 
-            this.接收定时器.Interval = 100;
             this.接收定时器.Tick += new System.EventHandler(this.接收定时器_Tick);
             // 
             // 打开文件1
             // 
-            this.打开文件1.FileName = "*.INI";
             this.打开文件1.FileOk += new System.ComponentModel.CancelEventHandler(this.打开文件1_FileOk);
             // 
             // 保存文件1

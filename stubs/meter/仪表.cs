@@ -313,22 +313,7 @@ namespace V49_SETUP.仪表替身
         #region Modbus
         private byte[] 处理Modbus(byte[] 帧)
         {
-            if (!校验正确(帧))
-            {
-                int 开头 = 0;
-                while (开头 < 帧.Length && (帧[开头] == '\r' || 帧[开头] == '\n'))
-                {
-                    开头++;
-                }
-                byte[] 余下 = new byte[帧.Length - 开头];
-                Array.Copy(帧, 开头, 余下, 0, 余下.Length);
-                帧 = 余下;
-                if (!校验正确(帧))
-                {
-                    return null;
-                }
-            }
-            if (帧.Length < 8)
+            if (帧.Length < 8 || !校验正确(帧))
             {
                 return null;
             }
@@ -389,10 +374,6 @@ namespace V49_SETUP.仪表替身
 
         private static bool 校验正确(byte[] 帧)
         {
-            if (帧.Length < 4)
-            {
-                return false;
-            }
             int 校验 = CRC16(帧, 帧.Length - 2);
             return 帧[帧.Length - 2] == (校验 & 0xFF) && 帧[帧.Length - 1] == 校验 >> 8;
         }
