@@ -12,6 +12,7 @@ namespace V49_SETUP.Tests
         [Fact]
         public void 没有授权文件时只显示授权提示并写下本机硬件编码()
         {
+            Directory.CreateDirectory(授权目录);
             File.Delete(Path.Combine(授权目录, "Licenses.key"));
             File.Delete(Path.Combine(授权目录, "Licenses.txt"));
             界面.运行(窗 =>

@@ -1,6 +1,8 @@
 // 测试助手：主窗口在一个界面线程上构造与驱动（如程序那样），私有成员以反射取用。
 using System;
 using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -50,6 +52,33 @@ namespace V49_SETUP.Tests
         }
 
         public readonly 主窗口 窗体 = new 主窗口();
+        private readonly System.Windows.Forms.Timer 看门 = new System.Windows.Forms.Timer { Interval = 200 };
+        private readonly List<string> 对话框 = new List<string>();
+        private int 预期对话框;
+
+        /// <summary>弹出的模态对话框（MessageBox）由看门定时器记下并关掉，测试不会因此挂住</summary>
+        private 界面()
+        {
+            看门.Tick += (s, e) =>
+            {
+                foreach (Form 窗口 in Application.OpenForms.OfType<Form>().Where(f => f.Modal).ToList())
+                {
+                    FieldInfo 文字 = 窗口.GetType().GetField("msgbox_text", 私有);
+                    对话框.Add(文字 == null ? 窗口.Text : (string)文字.GetValue(窗口));
+                    窗口.Close();
+                }
+            };
+            看门.Start();
+        }
+
+        /// <summary>做一件会弹出模态对话框的事；返回其间弹出的个数</summary>
+        public int 弹出对话框(Action 动作)
+        {
+            int 之前 = 对话框.Count;
+            动作();
+            预期对话框 += 对话框.Count - 之前;
+            return 对话框.Count - 之前;
+        }
 
         public T 取<T>(string 名称)
         {
@@ -83,25 +112,6 @@ namespace V49_SETUP.Tests
                 对象.GetType().GetMethod("On" + 事件, 私有).Invoke(对象, new object[] { 参数 ?? EventArgs.Empty });
             }
             catch (TargetInvocationException e) { throw e.InnerException; }
-        }
-
-        /// <summary>做一件会弹出模态对话框的事，并关掉弹出的对话框；返回关掉的个数</summary>
-        public int 关掉对话框(Action 动作)
-        {
-            int 个数 = 0;
-            using (System.Windows.Forms.Timer 定时 = new System.Windows.Forms.Timer { Interval = 100 })
-            {
-                定时.Tick += (s, e) =>
-                {
-                    foreach (Form 对话框 in new System.Collections.Generic.List<Form>(System.Linq.Enumerable.OfType<Form>(Application.OpenForms)))
-                    {
-                        if (对话框 != 窗体) { 对话框.Close(); 个数++; }
-                    }
-                };
-                定时.Start();
-                动作();
-            }
-            return 个数;
         }
 
         /// <summary>处理消息（定时器）直到条件成立</summary>
@@ -144,8 +154,10 @@ namespace V49_SETUP.Tests
 
         public void Dispose()
         {
+            看门.Dispose();
             取<System.IO.Ports.SerialPort>("串口").Close();
             窗体.Dispose();
+            if (对话框.Count > 预期对话框) throw new Exception("意外的对话框：" + string.Join(" | ", 对话框));
         }
     }
 }

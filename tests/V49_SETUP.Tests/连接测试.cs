@@ -58,6 +58,7 @@ namespace V49_SETUP.Tests
                 界面.运行(窗 =>
                 {
                     窗.填("comboBox串口号", 对.程序端);
+                    窗.取<RadioButton>("radioButton标准连接").Checked = true;
                     窗.触发("button串口开关");
                     string 出错 = 窗.取<string[,]>("错误语言包")[2, 窗.取<int>("语言")];
                     Assert.True(窗.等待(() => 窗.最后记录().EndsWith(出错), 90000));

@@ -83,8 +83,8 @@ namespace V49_SETUP.Tests
                 Assert.Equal(1 - 原来, 现在);
                 Assert.Equal(窗.取<string[,]>("语言包")[12, 现在], 窗.文字("button上传"));
                 Assert.Equal(窗.取<string[,]>("语言包")[136, 现在], 窗.取<TabControl>("页签1").TabPages[2].Text);
+                Assert.Equal(现在, 界面.设置["当前语言"]);
             });
-            界面.设置.Reload();
             界面.运行(窗 =>
             {
                 Assert.Equal(1 - 原来, 窗.取<int>("语言"));
@@ -127,7 +127,7 @@ namespace V49_SETUP.Tests
                 窗.触发("textBox流速1", "Leave");
                 Assert.Equal("1", 窗.文字("textBox流速修正点数"));
                 窗.填("textBox流量点2", "3");
-                Assert.Equal(1, 窗.关掉对话框(() => 窗.触发("textBox流量点1", "Leave")));
+                Assert.Equal(1, 窗.弹出对话框(() => 窗.触发("textBox流量点1", "Leave")));
                 Assert.Equal("2", 窗.文字("textBox修正点数"));
             });
         }
