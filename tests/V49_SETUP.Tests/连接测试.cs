@@ -18,14 +18,16 @@ namespace V49_SETUP.Tests
                 对.仪表.地址 = "7";
                 界面.运行(窗 =>
                 {
+                    窗.填("comboBox波特率", "4800");
+                    窗.设("上次校验位", Parity.Odd);
                     窗.连接(对);
                     Assert.StartsWith("SN4900000001", 窗.文字("textBox序列号"));
                     Assert.True(窗.取<Button>("button下载").Enabled);
                     Assert.Equal("7", 窗.文字("textBox地址1"));
                     Assert.Equal("4900000001", 窗.文字("textBox地址2"));
                     Assert.Equal(100.0, Convert.ToDouble(窗.文字("textBox口径")), 3);
-                    Assert.Equal("9600", 界面.设置["波特率"]);
-                    Assert.Equal("None", 界面.设置["上次校验位"]);
+                    Assert.Equal("4800", 界面.设置["波特率"]);
+                    Assert.Equal("Odd", 界面.设置["上次校验位"]);
                 });
             }
         }
@@ -59,6 +61,8 @@ namespace V49_SETUP.Tests
                 {
                     窗.填("comboBox串口号", 对.程序端);
                     窗.取<RadioButton>("radioButton标准连接").Checked = true;
+                    窗.填("comboBox波特率", "9600");
+                    窗.设("上次校验位", Parity.None);
                     窗.触发("button串口开关");
                     string 出错 = 窗.取<string[,]>("错误语言包")[2, 窗.取<int>("语言")];
                     Assert.True(窗.等待(() => 窗.最后记录().EndsWith(出错), 90000));
