@@ -763,7 +763,7 @@ namespace V49_SETUP
         }
 
         //流量理线性化的线性点数据进行前处理
-        private void 排序()
+        private bool 排序()
         {
             //读取13个点
             流量点数组[0] = Convert.ToSingle(this.textBox流量点1.Text);
@@ -821,7 +821,7 @@ namespace V49_SETUP
                     else if ((流量点数组[j] == 流量点数组[j + 1]) && (流量点数组[j] != 0))
                     {
                         MessageBox.Show(语言包[143, 语言]);
-                        return;
+                        return false;
                     }
 
                 }
@@ -843,19 +843,20 @@ namespace V49_SETUP
                 else if (流量点数组[i] < 0)
                 {
                     MessageBox.Show(语言包[144, 语言]);
-                    return;
+                    return false;
                 }
             }
 
             textBox修正点数.Text = Convert.ToString(流量点数);
+            return true;
         }
 
 
         //生成通杀用的标准流量线性化数据包
-        private void 生成系数数据包()
+        private bool 生成系数数据包()
         {
-            // The caller goes on to build the packet even when sorting stopped on a message.
-            排序();
+            // When sorting stops on a message no packet is built, and the caller sends nothing.
+            if (!排序()) return false;
 
             数据包[1] = 0x00;
             // Bytes 1 and 3 are zero. Byte 2 is the number of used points, which is at most 13.
@@ -903,36 +904,36 @@ namespace V49_SETUP
             数据包[110] <<= 4;
             数据包[110] |= Convert.ToByte(day % 10);
 
-            // This clears bytes 111..125 before the module text is written. The encoded text must
-            // fit in bytes 111..127 (17 bytes), otherwise CopyTo throws. Text longer than 15 bytes
-            // overwrites bytes up to 127.
+            // This clears bytes 111..125 before the module text is written. Only the first 15
+            // encoded bytes are kept, so bytes 126..127 are not overwritten.
             for (j = 0; j < 15; j++)
             {
                 数据包[j + 111] = 0x00;
             }
             //写入模块信息
-            Encoding.Default.GetBytes(this.textBox模块信息.Text).CopyTo(数据包, 111);
+            byte[] 模块信息 = Encoding.Default.GetBytes(this.textBox模块信息.Text);
+            Array.Copy(模块信息, 0, 数据包, 111, Math.Min(模块信息.Length, 15));
             // Checksum over bytes 1..127, as in the configuration packet.
             数据包[0] = 0;
             for (j = 1; j < 128; j++)
             {
                 数据包[0] += 数据包[j];
             }
-           
+            return true;
         }
 
 
         //流速系数处理
-        private void 排序流速系数()
+        private bool 排序流速系数()
         {
             float 临时值;
             //读取15个点
             float 雷诺上限流量=0;
-            // An empty diameter only reports an error. The area stays 0, so the divisions below
-            // give infinity or NaN instead of throwing.
+            // An empty diameter reports an error and stops before the divisions below.
             if (this.textBox口径.Text == "")
             {
                 出错信息(12);
+                return false;
             }
             else
             {
@@ -1000,7 +1001,7 @@ namespace V49_SETUP
                     else if ((流速点数组[j] == 流速点数组[j + 1]) && (流速点数组[j] != 0))
                     {
                         MessageBox.Show(语言包[143, 语言]);
-                        return;
+                        return false;
                     }
 
                 }
@@ -1020,16 +1021,17 @@ namespace V49_SETUP
                 else if (流速点数组[i] < 0)
                 {
                     MessageBox.Show(语言包[144, 语言]);
-                    return;
+                    return false;
                 }
             }
 
             textBox流速修正点数.Text = Convert.ToString(流速点数);
+            return true;
         }
         
-        private void 生成流速系数数据包() //流速系数数据包
+        private bool 生成流速系数数据包() //流速系数数据包
         {
-            排序流速系数();////进行排序处理，小的放前面，大的放后面
+            if (!排序流速系数()) return false;////进行排序处理，小的放前面，大的放后面
 
             数据包[1] = 0x00;
             // Byte 2 is the number of velocity points, at most 15.
@@ -1059,6 +1061,7 @@ namespace V49_SETUP
             {
                 数据包[0] += 数据包[j];
             }
+            return true;
         }
     }
 }

@@ -91,15 +91,25 @@ namespace V49_SETUP.Tests
             连上((窗, 表) =>
             {
                 翻到(窗, 1);
+                byte[] 原有 = (byte[])表.流量折线.Clone();
                 窗.填("textBox流量点1", "2");
                 窗.填("textBox系数1", "0.95");
+                窗.填("textBox流量点2", "2");
+                Assert.Equal(1, 窗.弹出对话框(() =>
+                {
+                    窗.触发("button下载");
+                    Assert.True(窗.等待(() => 窗.取<Button>("button下载").Enabled));
+                }));
+                Assert.Equal(原有, 表.流量折线);
                 窗.填("textBox流量点2", "1");
                 窗.填("textBox系数2", "1.05");
+                窗.填("textBox模块信息", "ABCDEFGHIJKLMNOPQR");
                 窗.触发("button下载");
                 窗.等到(窗.提示(13));
                 Assert.Equal(2, 表.流量折线[2]);
                 Assert.Equal(new float[] { 1.05f, 1f, 0.95f, 2f }, new[] { 4, 8, 12, 16 }.Select(i => BitConverter.ToSingle(表.流量折线, i)));
                 Assert.Equal(Convert.ToByte(DateTime.Now.Day.ToString(), 16), 表.流量折线[110]);
+                Assert.Equal("ABCDEFGHIJKLMNO", System.Text.Encoding.ASCII.GetString(表.流量折线, 111, 15));
             });
         }
 
@@ -187,8 +197,16 @@ namespace V49_SETUP.Tests
             连上((窗, 表) =>
             {
                 翻到(窗, 3);
+                byte[] 原有 = (byte[])表.流速折线.Clone();
+                string 口径 = 窗.文字("textBox口径");
+                窗.填("textBox口径", "");
                 窗.填("textBox流速1", "28.274334");
                 窗.填("textBox流速系数1", "0.97");
+                窗.触发("button下载");
+                窗.等到(窗.出错(12));
+                Assert.True(窗.等待(() => 窗.取<Button>("button下载").Enabled));
+                Assert.Equal(原有, 表.流速折线);
+                窗.填("textBox口径", 口径);
                 窗.触发("button下载");
                 窗.等到(窗.提示(13));
                 Assert.Equal(1, 表.流速折线[2]);
