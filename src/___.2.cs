@@ -763,10 +763,12 @@ namespace V49_SETUP
                 if ((数据包[1] & 128) == 128 && (数据包[1] & 32) != 32)
                 {
                     checkBox大于500.Checked = true;
+                    checkBox大于1000.Checked = false;
                 }
-                else if ((数据包[1] & 32) == 32)
+                else if ((数据包[1] & 128) == 128 && (数据包[1] & 32) == 32)
                 {
                     checkBox大于1000.Checked = true;
+                    checkBox大于500.Checked = false;
                 }
                 else
                 {

@@ -72,6 +72,23 @@ namespace V49_SETUP.Tests
         }
 
         [Fact]
+        public void 用户版下载的部分解析按量程位只勾一个量程框()
+        {
+            界面.运行(窗 =>
+            {
+                byte[] 包 = 窗.取<byte[]>("数据包");
+                CheckBox 大于500 = 窗.取<CheckBox>("checkBox大于500"), 大于1000 = 窗.取<CheckBox>("checkBox大于1000");
+                大于1000.Checked = true;
+                包[1] = 0x81;
+                窗.调("解析部分数据");
+                Assert.True(大于500.Checked && !大于1000.Checked);
+                包[1] = 0x21;
+                窗.调("解析部分数据");
+                Assert.False(大于500.Checked || 大于1000.Checked);
+            });
+        }
+
+        [Fact]
         public void 语言按钮轮换语言并留到下次启动()
         {
             int 原来 = 0;
