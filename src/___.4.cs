@@ -253,7 +253,7 @@ namespace V49_SETUP
                         }
                     }
                 }
-                if (num != this.数据包[0])
+                if ((buffer.Length <= 0x8b) || (num != this.数据包[0]))
                 {
                     this.出错信息(4);
                     this.使能所有按钮();
@@ -296,7 +296,7 @@ namespace V49_SETUP
                         }
                     }
                 }
-                if (num4 != this.数据包[0])
+                if ((buffer2.Length <= 0x8b) || (num4 != this.数据包[0]))
                 {
                     出错信息(7);
                     使能所有按钮();
@@ -330,7 +330,7 @@ namespace V49_SETUP
                         }
                     }
                 }
-                if (num7 != this.数据包[0])
+                if ((buffer3.Length <= 0x8b) || (num7 != this.数据包[0]))
                 {
                     出错信息(7);
                     使能所有按钮();
@@ -973,7 +973,7 @@ namespace V49_SETUP
                     this.出错信息(9);
                     this.使能所有按钮();
                 }
-                读取累积 = false;
+                读取累积单位 = false;
             }
             else if (收到的命令.Length == 8)
             {
