@@ -85,13 +85,12 @@ namespace V49_SETUP
                     break;
 
                 case "写入折线修正":
-                    写折线 = true;
                     if (!生成系数数据包())
                     {
-                        写折线 = false;
                         使能所有按钮();
                         break;
                     }
+                    写折线 = true;
                     校验字[1] = 数据包[0];
                     校验字[1] += 数据包[0];
                     串口.Write("\r\n");
@@ -171,13 +170,12 @@ namespace V49_SETUP
                     break;
 
                 case "写入流速折线修正":
-                    写流速 = true;
                     if (!生成流速系数数据包())
                     {
-                        写流速 = false;
                         使能所有按钮();
                         break;
                     }
+                    写流速 = true;
                     校验字[1] = 数据包[0];
                     校验字[1] += 数据包[0];
                     串口.Write("Iblks0A\rKTds100@3");
