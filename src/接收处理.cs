@@ -239,21 +239,19 @@ namespace V49_SETUP
             }
             else if (收到的命令.IndexOf("K1bTds100@") > -1)
             {
-                byte num = 0;
-                byte[] buffer = 串口接收数组;
-                if (buffer.Length > 0x8b)
+                byte 校验和 = 0;
+                if (串口接收数组.Length > 0x8b)
                 {
-                    uint num2;
-                    for (num2 = 0; num2 < 0x80; num2++)
+                    for (uint i = 0; i < 数据包.Length; i++)
                     {
-                        this.数据包[num2] = buffer[11u+num2];
-                        if (num2 > 0u)
+                        this.数据包[i] = 串口接收数组[11 + i];
+                        if (i > 0)
                         {
-                            num = (byte) (num + this.数据包[num2]);
+                            校验和 = (byte) (校验和 + this.数据包[i]);
                         }
                     }
                 }
-                if ((buffer.Length <= 0x8b) || (num != this.数据包[0]))
+                if ((串口接收数组.Length <= 0x8b) || (校验和 != this.数据包[0]))
                 {
                     this.出错信息(4);
                     this.使能所有按钮();
@@ -282,21 +280,19 @@ namespace V49_SETUP
             }
             else if (收到的命令.IndexOf("K2bTds100@") > -1)
             {
-                byte num4 = 0;
-                byte[] buffer2 = 串口接收数组;
-                if (buffer2.Length > 0x8b)
+                byte 校验和 = 0;
+                if (串口接收数组.Length > 0x8b)
                 {
-                    uint num5;
-                    for (num5 = 0; num5 < 0x80; num5++)
+                    for (uint i = 0; i < 数据包.Length; i++)
                     {
-                        this.数据包[num5] = buffer2[11u+num5];
-                        if (num5 > 0u)
+                        this.数据包[i] = 串口接收数组[11 + i];
+                        if (i > 0)
                         {
-                            num4 = (byte) (num4 + this.数据包[num5]);
+                            校验和 = (byte) (校验和 + this.数据包[i]);
                         }
                     }
                 }
-                if ((buffer2.Length <= 0x8b) || (num4 != this.数据包[0]))
+                if ((串口接收数组.Length <= 0x8b) || (校验和 != this.数据包[0]))
                 {
                     出错信息(7);
                     使能所有按钮();
@@ -316,21 +312,19 @@ namespace V49_SETUP
             
             else if (收到的命令.IndexOf("K3bTds100@") > -1)
             {
-                byte num7 = 0;
-                byte[] buffer3 = 串口接收数组;
-                if (buffer3.Length > 0x8b)
+                byte 校验和 = 0;
+                if (串口接收数组.Length > 0x8b)
                 {
-                    uint num8;
-                    for (num8 = 0; num8 < 0x80; num8++)
+                    for (uint i = 0; i < 数据包.Length; i++)
                     {
-                        this.数据包[num8] = buffer3[11u+num8];
-                        if (num8 > 0u)
+                        this.数据包[i] = 串口接收数组[11 + i];
+                        if (i > 0)
                         {
-                            num7 = (byte) (num7 + this.数据包[num8]);
+                            校验和 = (byte) (校验和 + this.数据包[i]);
                         }
                     }
                 }
-                if ((buffer3.Length <= 0x8b) || (num7 != this.数据包[0]))
+                if ((串口接收数组.Length <= 0x8b) || (校验和 != this.数据包[0]))
                 {
                     出错信息(7);
                     使能所有按钮();
@@ -350,18 +344,18 @@ namespace V49_SETUP
             }
             else if (收到的命令.Split(new char[] { '\r', '\n' }).Length > 5)
             {
-                string[] strArray = 收到的命令.Split(new char[] { '\r', '\n' });
+                string[] 应答行 = 收到的命令.Split(new char[] { '\r', '\n' });
                 try
                 {
-                    Convert.ToUInt64(strArray[0]);
-                    Convert.ToUInt64(strArray[2]);
-                    Convert.ToUInt64(strArray[4], 0x10);
+                    Convert.ToUInt64(应答行[0]);
+                    Convert.ToUInt64(应答行[2]);
+                    Convert.ToUInt64(应答行[4], 0x10);
 
                     if (用户下载 == false)
                     {
-                        this.textBox地址1.Text = strArray[0];
-                        this.textBox地址2.Text = strArray[2];
-                        this.textBox用户号.Text = strArray[4];
+                        this.textBox地址1.Text = 应答行[0];
+                        this.textBox地址2.Text = 应答行[2];
+                        this.textBox用户号.Text = 应答行[4];
                     }
                     if (开始复制)
                     {
@@ -390,44 +384,43 @@ namespace V49_SETUP
             {
                 if ((((串口接收数组[0] == 1) && (串口接收数组[1] == 3)) && ((串口接收数组[2] == 0x20) && this.读取批量)) && 串口接收数组.Length == 0x25)
                 {
-                    byte[] data = 串口接收数组;
-                    byte[] buffer6 = this.CRC16(data, (uint) (data.Length - 2));
-                    if ((buffer6[0] != data[data.Length - 1]) || (buffer6[1] != data[data.Length - 2]))
+                    byte[] 校验码 = this.CRC16(串口接收数组, (uint) (串口接收数组.Length - 2));
+                    if ((校验码[0] != 串口接收数组[串口接收数组.Length - 1]) || (校验码[1] != 串口接收数组[串口接收数组.Length - 2]))
                     {
                         this.出错信息(9);
                         this.使能所有按钮();
                     }
                     else
                     {
-                        int num10 = ((data[4] >> 4) * 10) + (data[4] & 15);
-                        int num11 = ((data[3] >> 4) * 10) + (data[3] & 15);
-                        int num12 = ((data[6] >> 4) * 10) + (data[6] & 15);
-                        int num13 = ((data[5] >> 4) * 10) + (data[5] & 15);
-                        int num14 = ((data[8] >> 4) * 10) + (data[8] & 15);
-                        int num15 = ((data[7] >> 4) * 10) + (data[7] & 15);
-                        int num16 = ((data[10] >> 4) * 10) + (data[10] & 15);
-                        int num17 = ((data[9] >> 4) * 10) + (data[9] & 15);
-                        int num18 = ((data[12] >> 4) * 10) + (data[12] & 15);
-                        int num19 = ((data[11] >> 4) * 10) + (data[11] & 15);
-                        int num20 = ((data[14] >> 4) * 10) + (data[14] & 15);
-                        int num21 = ((data[13] >> 4) * 10) + (data[13] & 15);
-                        byte num22 = data[0x10];
-                        int num23 = ((data[15] >> 4) * 10) + (data[15] & 15);
-                        int num24 = ((data[0x12] >> 4) * 10) + (data[0x12] & 15);
-                        int num25 = 0;
-                        if ((data[0x11] & 0x80) == 0)
+                        int 分8 = ((串口接收数组[4] >> 4) * 10) + (串口接收数组[4] & 15);
+                        int 时8 = ((串口接收数组[3] >> 4) * 10) + (串口接收数组[3] & 15);
+                        int 天8 = ((串口接收数组[6] >> 4) * 10) + (串口接收数组[6] & 15);
+                        int 月8 = ((串口接收数组[5] >> 4) * 10) + (串口接收数组[5] & 15);
+                        int 分6 = ((串口接收数组[8] >> 4) * 10) + (串口接收数组[8] & 15);
+                        int 时6 = ((串口接收数组[7] >> 4) * 10) + (串口接收数组[7] & 15);
+                        int 天6 = ((串口接收数组[10] >> 4) * 10) + (串口接收数组[10] & 15);
+                        int 月6 = ((串口接收数组[9] >> 4) * 10) + (串口接收数组[9] & 15);
+                        int 分7 = ((串口接收数组[12] >> 4) * 10) + (串口接收数组[12] & 15);
+                        int 时7 = ((串口接收数组[11] >> 4) * 10) + (串口接收数组[11] & 15);
+                        int 天7 = ((串口接收数组[14] >> 4) * 10) + (串口接收数组[14] & 15);
+                        int 月7 = ((串口接收数组[13] >> 4) * 10) + (串口接收数组[13] & 15);
+                        byte 控制字 = 串口接收数组[16];
+                        int 分1 = ((串口接收数组[15] >> 4) * 10) + (串口接收数组[15] & 15);
+                        int 时1 = ((串口接收数组[18] >> 4) * 10) + (串口接收数组[18] & 15);
+                        int 天1 = 0;
+                        if ((串口接收数组[17] & 0x80) == 0)
                         {
-                            num25 = ((data[0x11] >> 4) * 10) + (data[0x11] & 15);
+                            天1 = ((串口接收数组[17] >> 4) * 10) + (串口接收数组[17] & 15);
                             this.comboBox1.SelectedIndex = 0;
                         }
-                        else if (data[0x11] == 0x80)
+                        else if (串口接收数组[17] == 0x80)
                         {
                             this.checkBox禁用1.Checked = true;
                         }
                         else
                         {
                             this.comboBox1.SelectedIndex = 1;
-                            if ((data[0x11] & 1) > 0)
+                            if ((串口接收数组[17] & 1) > 0)
                             {
                                 this.checkBox星期日1.Checked = true;
                             }
@@ -435,7 +428,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期日1.Checked = false;
                             }
-                            if ((data[0x11] & 2) > 0)
+                            if ((串口接收数组[17] & 2) > 0)
                             {
                                 this.checkBox星期六1.Checked = true;
                             }
@@ -443,7 +436,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期六1.Checked = false;
                             }
-                            if ((data[0x11] & 4) > 0)
+                            if ((串口接收数组[17] & 4) > 0)
                             {
                                 this.checkBox星期五1.Checked = true;
                             }
@@ -451,7 +444,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期五1.Checked = false;
                             }
-                            if ((data[0x11] & 8) > 0)
+                            if ((串口接收数组[17] & 8) > 0)
                             {
                                 this.checkBox星期四1.Checked = true;
                             }
@@ -459,7 +452,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期四1.Checked = false;
                             }
-                            if ((data[0x11] & 0x10) > 0)
+                            if ((串口接收数组[17] & 0x10) > 0)
                             {
                                 this.checkBox星期三1.Checked = true;
                             }
@@ -467,7 +460,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期三1.Checked = false;
                             }
-                            if ((data[0x11] & 0x20) > 0)
+                            if ((串口接收数组[17] & 0x20) > 0)
                             {
                                 this.checkBox星期二1.Checked = true;
                             }
@@ -475,7 +468,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期二1.Checked = false;
                             }
-                            if ((data[0x11] & 0x40) > 0)
+                            if ((串口接收数组[17] & 0x40) > 0)
                             {
                                 this.checkBox星期一1.Checked = true;
                             }
@@ -484,22 +477,22 @@ namespace V49_SETUP
                                 this.checkBox星期一1.Checked = false;
                             }
                         }
-                        int num26 = ((data[20] >> 4) * 10) + (data[20] & 15);
-                        int num27 = ((data[0x13] >> 4) * 10) + (data[0x13] & 15);
-                        int num28 = 0;
-                        if ((data[0x16] & 0x80) == 0)
+                        int 分2 = ((串口接收数组[20] >> 4) * 10) + (串口接收数组[20] & 15);
+                        int 时2 = ((串口接收数组[19] >> 4) * 10) + (串口接收数组[19] & 15);
+                        int 天2 = 0;
+                        if ((串口接收数组[22] & 0x80) == 0)
                         {
-                            num28 = ((data[0x16] >> 4) * 10) + (data[0x16] & 15);
+                            天2 = ((串口接收数组[22] >> 4) * 10) + (串口接收数组[22] & 15);
                             this.comboBox2.SelectedIndex = 0;
                         }
-                        else if (data[0x16] == 0x80)
+                        else if (串口接收数组[22] == 0x80)
                         {
                             this.checkBox禁用2.Checked = true;
                         }
                         else
                         {
                             this.comboBox2.SelectedIndex = 1;
-                            if ((data[0x16] & 1) > 0)
+                            if ((串口接收数组[22] & 1) > 0)
                             {
                                 this.checkBox星期日2.Checked = true;
                             }
@@ -507,7 +500,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期日2.Checked = false;
                             }
-                            if ((data[0x16] & 2) > 0)
+                            if ((串口接收数组[22] & 2) > 0)
                             {
                                 this.checkBox星期六2.Checked = true;
                             }
@@ -515,7 +508,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期六2.Checked = false;
                             }
-                            if ((data[0x16] & 4) > 0)
+                            if ((串口接收数组[22] & 4) > 0)
                             {
                                 this.checkBox星期五2.Checked = true;
                             }
@@ -523,7 +516,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期五2.Checked = false;
                             }
-                            if ((data[0x16] & 8) > 0)
+                            if ((串口接收数组[22] & 8) > 0)
                             {
                                 this.checkBox星期四2.Checked = true;
                             }
@@ -531,7 +524,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期四2.Checked = false;
                             }
-                            if ((data[0x16] & 0x10) > 0)
+                            if ((串口接收数组[22] & 0x10) > 0)
                             {
                                 this.checkBox星期三2.Checked = true;
                             }
@@ -539,7 +532,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期三2.Checked = false;
                             }
-                            if ((data[0x16] & 0x20) > 0)
+                            if ((串口接收数组[22] & 0x20) > 0)
                             {
                                 this.checkBox星期二2.Checked = true;
                             }
@@ -547,7 +540,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期二2.Checked = false;
                             }
-                            if ((data[0x16] & 0x40) > 0)
+                            if ((串口接收数组[22] & 0x40) > 0)
                             {
                                 this.checkBox星期一2.Checked = true;
                             }
@@ -556,22 +549,22 @@ namespace V49_SETUP
                                 this.checkBox星期一2.Checked = false;
                             }
                         }
-                        int num29 = ((data[0x15] >> 4) * 10) + (data[0x15] & 15);
-                        int num30 = ((data[0x18] >> 4) * 10) + (data[0x18] & 15);
-                        int num31 = 0;
-                        if ((data[0x17] & 0x80) == 0)
+                        int 分3 = ((串口接收数组[21] >> 4) * 10) + (串口接收数组[21] & 15);
+                        int 时3 = ((串口接收数组[24] >> 4) * 10) + (串口接收数组[24] & 15);
+                        int 天3 = 0;
+                        if ((串口接收数组[23] & 0x80) == 0)
                         {
-                            num31 = ((data[0x17] >> 4) * 10) + (data[0x17] & 15);
+                            天3 = ((串口接收数组[23] >> 4) * 10) + (串口接收数组[23] & 15);
                             this.comboBox3.SelectedIndex = 0;
                         }
-                        else if (data[0x17] == 0x80)
+                        else if (串口接收数组[23] == 0x80)
                         {
                             this.checkBox禁用3.Checked = true;
                         }
                         else
                         {
                             this.comboBox3.SelectedIndex = 1;
-                            if ((data[0x17] & 1) > 0)
+                            if ((串口接收数组[23] & 1) > 0)
                             {
                                 this.checkBox星期日3.Checked = true;
                             }
@@ -579,7 +572,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期日3.Checked = false;
                             }
-                            if ((data[0x17] & 2) > 0)
+                            if ((串口接收数组[23] & 2) > 0)
                             {
                                 this.checkBox星期六3.Checked = true;
                             }
@@ -587,7 +580,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期六3.Checked = false;
                             }
-                            if ((data[0x17] & 4) > 0)
+                            if ((串口接收数组[23] & 4) > 0)
                             {
                                 this.checkBox星期五3.Checked = true;
                             }
@@ -595,7 +588,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期五3.Checked = false;
                             }
-                            if ((data[0x17] & 8) > 0)
+                            if ((串口接收数组[23] & 8) > 0)
                             {
                                 this.checkBox星期四3.Checked = true;
                             }
@@ -603,7 +596,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期四3.Checked = false;
                             }
-                            if ((data[0x17] & 0x10) > 0)
+                            if ((串口接收数组[23] & 0x10) > 0)
                             {
                                 this.checkBox星期三3.Checked = true;
                             }
@@ -611,7 +604,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期三3.Checked = false;
                             }
-                            if ((data[0x17] & 0x20) > 0)
+                            if ((串口接收数组[23] & 0x20) > 0)
                             {
                                 this.checkBox星期二3.Checked = true;
                             }
@@ -619,7 +612,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期二3.Checked = false;
                             }
-                            if ((data[0x17] & 0x40) > 0)
+                            if ((串口接收数组[23] & 0x40) > 0)
                             {
                                 this.checkBox星期一3.Checked = true;
                             }
@@ -628,26 +621,26 @@ namespace V49_SETUP
                                 this.checkBox星期一3.Checked = false;
                             }
                         }
-                        int num32 = ((data[0x1a] >> 4) * 10) + (data[0x1a] & 15);
-                        int num33 = ((data[0x19] >> 4) * 10) + (data[0x19] & 15);
-                        int num34 = 0;
-                        if ((data[0x1c] & 0x80) == 0)
+                        int 分4 = ((串口接收数组[26] >> 4) * 10) + (串口接收数组[26] & 15);
+                        int 时4 = ((串口接收数组[25] >> 4) * 10) + (串口接收数组[25] & 15);
+                        int 天4 = 0;
+                        if ((串口接收数组[28] & 0x80) == 0)
                         {
-                            num34 = ((data[0x1c] >> 4) * 10) + (data[0x1c] & 15);
+                            天4 = ((串口接收数组[28] >> 4) * 10) + (串口接收数组[28] & 15);
                             this.comboBox4.SelectedIndex = 0;
                         }
-                        else if (data[0x1c] == 0x80)
+                        else if (串口接收数组[28] == 0x80)
                         {
                             this.checkBox禁用4.Checked = true;
                         }
-                        else if (data[0x1c] == 0)
+                        else if (串口接收数组[28] == 0)
                         {
                             this.checkBox禁用4.Checked = true;
                         }
                         else
                         {
                             this.comboBox4.SelectedIndex = 1;
-                            if ((data[0x1c] & 1) > 0)
+                            if ((串口接收数组[28] & 1) > 0)
                             {
                                 this.checkBox星期日4.Checked = true;
                             }
@@ -655,7 +648,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期日4.Checked = false;
                             }
-                            if ((data[0x1c] & 2) > 0)
+                            if ((串口接收数组[28] & 2) > 0)
                             {
                                 this.checkBox星期六4.Checked = true;
                             }
@@ -663,7 +656,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期六4.Checked = false;
                             }
-                            if ((data[0x1c] & 4) > 0)
+                            if ((串口接收数组[28] & 4) > 0)
                             {
                                 this.checkBox星期五4.Checked = true;
                             }
@@ -671,7 +664,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期五4.Checked = false;
                             }
-                            if ((data[0x1c] & 8) > 0)
+                            if ((串口接收数组[28] & 8) > 0)
                             {
                                 this.checkBox星期四4.Checked = true;
                             }
@@ -679,7 +672,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期四4.Checked = false;
                             }
-                            if ((data[0x1c] & 0x10) > 0)
+                            if ((串口接收数组[28] & 0x10) > 0)
                             {
                                 this.checkBox星期三4.Checked = true;
                             }
@@ -687,7 +680,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期三4.Checked = false;
                             }
-                            if ((data[0x1c] & 0x20) > 0)
+                            if ((串口接收数组[28] & 0x20) > 0)
                             {
                                 this.checkBox星期二4.Checked = true;
                             }
@@ -695,7 +688,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期二4.Checked = false;
                             }
-                            if ((data[0x1c] & 0x40) > 0)
+                            if ((串口接收数组[28] & 0x40) > 0)
                             {
                                 this.checkBox星期一4.Checked = true;
                             }
@@ -704,22 +697,22 @@ namespace V49_SETUP
                                 this.checkBox星期一4.Checked = false;
                             }
                         }
-                        int num35 = ((data[0x1b] >> 4) * 10) + (data[0x1b] & 15);
-                        int num36 = ((data[30] >> 4) * 10) + (data[30] & 15);
-                        int num38 = 0;
-                        if ((data[0x1d] & 0x80) == 0)
+                        int 分5 = ((串口接收数组[27] >> 4) * 10) + (串口接收数组[27] & 15);
+                        int 时5 = ((串口接收数组[30] >> 4) * 10) + (串口接收数组[30] & 15);
+                        int 天5 = 0;
+                        if ((串口接收数组[29] & 0x80) == 0)
                         {
-                            num38 = ((data[0x1d] >> 4) * 10) + (data[0x1d] & 15);
+                            天5 = ((串口接收数组[29] >> 4) * 10) + (串口接收数组[29] & 15);
                             this.comboBox5.SelectedIndex = 0;
                         }
-                        else if (data[0x1d] == 0x80)
+                        else if (串口接收数组[29] == 0x80)
                         {
                             this.checkBox禁用5.Checked = true;
                         }
                         else
                         {
                             this.comboBox5.SelectedIndex = 1;
-                            if ((data[0x1d] & 1) > 0)
+                            if ((串口接收数组[29] & 1) > 0)
                             {
                                 this.checkBox星期日5.Checked = true;
                             }
@@ -727,7 +720,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期日5.Checked = false;
                             }
-                            if ((data[0x1d] & 2) > 0)
+                            if ((串口接收数组[29] & 2) > 0)
                             {
                                 this.checkBox星期六5.Checked = true;
                             }
@@ -735,7 +728,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期六5.Checked = false;
                             }
-                            if ((data[0x1d] & 4) > 0)
+                            if ((串口接收数组[29] & 4) > 0)
                             {
                                 this.checkBox星期五5.Checked = true;
                             }
@@ -743,7 +736,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期五5.Checked = false;
                             }
-                            if ((data[0x1d] & 8) > 0)
+                            if ((串口接收数组[29] & 8) > 0)
                             {
                                 this.checkBox星期四5.Checked = true;
                             }
@@ -751,7 +744,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期四5.Checked = false;
                             }
-                            if ((data[0x1d] & 0x10) > 0)
+                            if ((串口接收数组[29] & 0x10) > 0)
                             {
                                 this.checkBox星期三5.Checked = true;
                             }
@@ -759,7 +752,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期三5.Checked = false;
                             }
-                            if ((data[0x1d] & 0x20) > 0)
+                            if ((串口接收数组[29] & 0x20) > 0)
                             {
                                 this.checkBox星期二5.Checked = true;
                             }
@@ -767,7 +760,7 @@ namespace V49_SETUP
                             {
                                 this.checkBox星期二5.Checked = false;
                             }
-                            if ((data[0x1d] & 0x40) > 0)
+                            if ((串口接收数组[29] & 0x40) > 0)
                             {
                                 this.checkBox星期一5.Checked = true;
                             }
@@ -776,120 +769,119 @@ namespace V49_SETUP
                                 this.checkBox星期一5.Checked = false;
                             }
                         }
-                        byte[] buffer7 = new byte[4];
-                        buffer7[0] = data[0x20];
-                        buffer7[1] = data[0x1f];
-                        buffer7[2] = data[0x22];
-                        buffer7[3] = data[0x21];
-                        float num39 = BitConverter.ToSingle(buffer7, 0);
-                        this.textBox定量控制器定量设定.Text = Convert.ToString(num39);
-                        if (num13 < 0x0d)
+                        byte[] 定量字节 = new byte[4];
+                        定量字节[0] = 串口接收数组[32];
+                        定量字节[1] = 串口接收数组[31];
+                        定量字节[2] = 串口接收数组[34];
+                        定量字节[3] = 串口接收数组[33];
+                        this.textBox定量控制器定量设定.Text = Convert.ToString(BitConverter.ToSingle(定量字节, 0));
+                        if (月8 < 13)
                         {
-                            this.comboBox月8.SelectedIndex = num13;
+                            this.comboBox月8.SelectedIndex = 月8;
                         }
-                        if (num12 < 0x20)
+                        if (天8 < 32)
                         {
-                            this.comboBox天8.SelectedIndex = num12;
+                            this.comboBox天8.SelectedIndex = 天8;
                             this.checkBox禁用8.Checked = false;
                         }
                         else
                         {
                             this.checkBox禁用8.Checked = true;
                         }
-                        this.comboBox时8.Text = Convert.ToString(num11);
-                        this.comboBox分8.Text = Convert.ToString(num10);
-                        if (num17 < 0x0d)
+                        this.comboBox时8.Text = Convert.ToString(时8);
+                        this.comboBox分8.Text = Convert.ToString(分8);
+                        if (月6 < 13)
                         {
-                            this.comboBox月6.SelectedIndex = num17;
+                            this.comboBox月6.SelectedIndex = 月6;
                             this.checkBox禁用6.Checked = false;
                         }
                         else
                         {
                             this.checkBox禁用6.Checked = true;
                         }
-                        if (num16 < 0x20)
+                        if (天6 < 32)
                         {
-                            this.comboBox天6.SelectedIndex = num16;
+                            this.comboBox天6.SelectedIndex = 天6;
                             this.checkBox禁用6.Checked = false;
                         }
                         else
                         {
                             this.checkBox禁用6.Checked = true;
                         }
-                        this.comboBox时6.Text = Convert.ToString(num15);
-                        this.comboBox分6.Text = Convert.ToString(num14);
-                        if (num21 < 0x0d)
+                        this.comboBox时6.Text = Convert.ToString(时6);
+                        this.comboBox分6.Text = Convert.ToString(分6);
+                        if (月7 < 13)
                         {
-                            this.comboBox月7.SelectedIndex = num21;
+                            this.comboBox月7.SelectedIndex = 月7;
                             this.checkBox禁用7.Checked = false;
                         }
                         else
                         {
                             this.checkBox禁用7.Checked = true;
                         }
-                        if (num20 < 0x20)
+                        if (天7 < 32)
                         {
-                            this.comboBox天7.SelectedIndex = num20;
+                            this.comboBox天7.SelectedIndex = 天7;
                             this.checkBox禁用7.Checked = false;
                         }
                         else
                         {
                             this.checkBox禁用7.Checked = true;
                         }
-                        this.comboBox时7.Text = Convert.ToString(num19);
-                        this.comboBox分7.Text = Convert.ToString(num18);
-                        if (num25 < 0x20)
+                        this.comboBox时7.Text = Convert.ToString(时7);
+                        this.comboBox分7.Text = Convert.ToString(分7);
+                        if (天1 < 32)
                         {
-                            this.comboBox天1.SelectedIndex = num25;
+                            this.comboBox天1.SelectedIndex = 天1;
                         }
                         else
                         {
                             this.comboBox天1.SelectedIndex = 0;
                         }
-                        this.comboBox时1.Text = Convert.ToString(num24);
-                        this.comboBox分1.Text = Convert.ToString(num23);
-                        if (num28 < 0x20)
+                        this.comboBox时1.Text = Convert.ToString(时1);
+                        this.comboBox分1.Text = Convert.ToString(分1);
+                        if (天2 < 32)
                         {
-                            this.comboBox天2.SelectedIndex = num28;
+                            this.comboBox天2.SelectedIndex = 天2;
                         }
                         else
                         {
                             this.comboBox天2.SelectedIndex = 0;
                         }
-                        this.comboBox时2.Text = Convert.ToString(num27);
-                        this.comboBox分2.Text = Convert.ToString(num26);
-                        if (num31 < 0x20)
+                        this.comboBox时2.Text = Convert.ToString(时2);
+                        this.comboBox分2.Text = Convert.ToString(分2);
+                        if (天3 < 32)
                         {
-                            this.comboBox天3.SelectedIndex = num31;
+                            this.comboBox天3.SelectedIndex = 天3;
                         }
                         else
                         {
                             this.comboBox天3.SelectedIndex = 0;
                         }
-                        this.comboBox时3.Text = Convert.ToString(num30);
-                        this.comboBox分3.Text = Convert.ToString(num29);
-                        if (num34 < 0x20)
+                        this.comboBox时3.Text = Convert.ToString(时3);
+                        this.comboBox分3.Text = Convert.ToString(分3);
+                        if (天4 < 32)
                         {
-                            this.comboBox天4.SelectedIndex = num34;
+                            this.comboBox天4.SelectedIndex = 天4;
                         }
                         else
                         {
                             this.comboBox天4.SelectedIndex = 0;
                         }
-                        this.comboBox时4.Text = Convert.ToString(num33);
-                        this.comboBox分4.Text = Convert.ToString(num32);
-                        if (num38 < 0x20)
+                        this.comboBox时4.Text = Convert.ToString(时4);
+                        this.comboBox分4.Text = Convert.ToString(分4);
+                        if (天5 < 32)
                         {
-                            this.comboBox天5.SelectedIndex = num38;
+                            this.comboBox天5.SelectedIndex = 天5;
                         }
                         else
                         {
                             this.comboBox天5.SelectedIndex = 0;
                         }
-                        this.comboBox时5.Text = Convert.ToString(num36);
-                        this.comboBox分5.Text = Convert.ToString(num35);
-                        this.comboBox定量控制器使能.SelectedIndex = ((byte)(num22 & 8)) >> 3;
-                        this.comboBox定量控制器启停.SelectedIndex = ((byte)(num22 & 4)) >> 2;
+                        this.comboBox时5.Text = Convert.ToString(时5);
+                        this.comboBox分5.Text = Convert.ToString(分5);
+                        this.comboBox定量控制器使能.SelectedIndex = (控制字 & 8) >> 3;
+                        this.comboBox定量控制器启停.SelectedIndex = (控制字 & 4) >> 2;
                         if (开始复制)
                         {
                             读取累积 = true;
@@ -898,7 +890,7 @@ namespace V49_SETUP
                         else
                         {
                             this.使能所有按钮();
-                            this.提示信息(0x10);
+                            this.提示信息(16);
                         }
                     }
                 }
@@ -913,18 +905,17 @@ namespace V49_SETUP
             {
                 if (((串口接收数组[0] == 1) && (串口接收数组[1] == 3)) && ((串口接收数组[2] == 0x30) && 读取累积))
                 {
-                    byte[] buffer8 = 串口接收数组;
-                    byte[] buffer9 = this.CRC16(buffer8, (uint) (buffer8.Length - 2));
-                    if ((buffer9[0] != buffer8[buffer8.Length - 1]) || (buffer9[1] != buffer8[buffer8.Length - 2]))
+                    byte[] 校验码 = this.CRC16(串口接收数组, (uint) (串口接收数组.Length - 2));
+                    if ((校验码[0] != 串口接收数组[串口接收数组.Length - 1]) || (校验码[1] != 串口接收数组[串口接收数组.Length - 2]))
                     {
                         this.出错信息(9);
                         this.使能所有按钮();
                     }
                     else
                     {
-                        for (int num40 = 0; num40 < 0x30; num40++)
+                        for (int i = 0; i < 累积量数据.Length; i++)
                         {
-                            this.累积量数据[num40] = buffer8[num40 + 3];
+                            this.累积量数据[i] = 串口接收数组[i + 3];
                         }
                         if (开始复制)
                         {
@@ -944,18 +935,17 @@ namespace V49_SETUP
             {
                 if ((串口接收数组[0] == 1) && (串口接收数组[1] == 3) && (串口接收数组[2] == 8) && 读取累积单位)
                 {
-                    byte[] data = 串口接收数组;
-                    byte[] buffer11 = this.CRC16(data, (uint) (data.Length - 2));
-                    if ((buffer11[0] != data[data.Length - 1]) || (buffer11[1] != data[data.Length - 2]))
+                    byte[] 校验码 = this.CRC16(串口接收数组, (uint) (串口接收数组.Length - 2));
+                    if ((校验码[0] != 串口接收数组[串口接收数组.Length - 1]) || (校验码[1] != 串口接收数组[串口接收数组.Length - 2]))
                     {
                         this.出错信息(9);
                         this.使能所有按钮();
                     }
                     else
                     {
-                        for (int num41 = 0; num41 < 8; num41++)
+                        for (int i = 0; i < 累积单位数据.Length; i++)
                         {
-                            this.累积单位数据[num41] = data[num41 + 3];
+                            this.累积单位数据[i] = 串口接收数组[i + 3];
                         }
                         开始复制 = false;
                         this.复制 = true;
@@ -979,9 +969,8 @@ namespace V49_SETUP
             {
                 if (串口接收数组[0] == 1 && 串口接收数组[1] == 6)
                 {
-                    byte[] data = 串口接收数组;
-                    byte[] buffer11 = this.CRC16(data, (uint)(data.Length - 2));
-                    if (buffer11[0] != data[data.Length - 1] || buffer11[1] != data[data.Length - 2])
+                    byte[] 校验码 = this.CRC16(串口接收数组, (uint)(串口接收数组.Length - 2));
+                    if (校验码[0] != 串口接收数组[串口接收数组.Length - 1] || 校验码[1] != 串口接收数组[串口接收数组.Length - 2])
                     {
                         if (更改累积)
                         {
