@@ -11,11 +11,6 @@ namespace V49_SETUP
 {
     public partial class 主窗口 : Form
     {
-        /// <MyWork>
-        /// 主窗口增加方法及描述
-        /// Work1：生成数据包
-        /// </MyWork>
-
         //生成通杀用配置数据包，第零位为效验和
         private void 生成数据包()
         {
@@ -725,20 +720,19 @@ namespace V49_SETUP
 
             try
             {
-                uint 临时1;
                 // The factor is stored as a 16-bit fixed-point value scaled by 32768 and clamped
                 // to 16384..49152, that is 0.5..1.5. 1.0 gives 32768, written as 0x00, 0x80. A
                 // negative input throws in ToUInt32 instead of being clamped.
-                临时1 = Convert.ToUInt32(Convert.ToSingle(this.textBox温度修正.Text) * 32768);
-                if (临时1 > 49152)
+                uint 定点值 = Convert.ToUInt32(Convert.ToSingle(this.textBox温度修正.Text) * 32768);
+                if (定点值 > 49152)
                 {
-                    临时1 = 49152;
+                    定点值 = 49152;
                 }
-                if (临时1 < 16384)
+                if (定点值 < 16384)
                 {
-                    临时1 = 16384;
+                    定点值 = 16384;
                 }
-                临时 = BitConverter.GetBytes(临时1);
+                临时 = BitConverter.GetBytes(定点值);
                 数据包[124] = 临时[0]; 数据包[125] = 临时[1];
 
                 this.textBox温度修正.ForeColor = Color.Black;
@@ -756,7 +750,7 @@ namespace V49_SETUP
             // Byte 0 is the checksum: the byte sum of bytes 1..127, wrapping modulo 256. It must
             // be computed last, after every other byte is set.
             数据包[0] = 0;
-            for (uint i = 1; i < 128; i++)
+            for (uint i = 1; i < 数据包.Length; i++)
             {
                 数据包[0] += 数据包[i];
             }
@@ -885,13 +879,10 @@ namespace V49_SETUP
             //时间
 
             uint j;
-            int year, month, day, hour, minute, second;
+            int year, month, day;
             year = DateTime.Now.Year % 2000;
             month = DateTime.Now.Month;
             day = DateTime.Now.Day;
-            hour = DateTime.Now.Hour;
-            minute = DateTime.Now.Minute;
-            second = DateTime.Now.Second;
             // Year, month and day are packed as BCD, one decimal digit per nibble. Month 12
             // becomes 0x12 and day 7 becomes 0x07.
             数据包[108] = Convert.ToByte(year / 10);
@@ -915,7 +906,7 @@ namespace V49_SETUP
             Array.Copy(模块信息, 0, 数据包, 111, Math.Min(模块信息.Length, 15));
             // Checksum over bytes 1..127, as in the configuration packet.
             数据包[0] = 0;
-            for (j = 1; j < 128; j++)
+            for (j = 1; j < 数据包.Length; j++)
             {
                 数据包[0] += 数据包[j];
             }
@@ -928,7 +919,7 @@ namespace V49_SETUP
         {
             float 临时值;
             //读取15个点
-            float 雷诺上限流量=0;
+            float 截面积;
             // An empty diameter reports an error and stops before the divisions below.
             if (this.textBox口径.Text == "")
             {
@@ -938,27 +929,27 @@ namespace V49_SETUP
             else
             {
                 //计算管道截面积
-                雷诺上限流量 = Convert.ToSingle(this.textBox口径.Text) * Convert.ToSingle(this.textBox口径.Text) * 3.1415927f / 4 / 1000000;
+                截面积 = Convert.ToSingle(this.textBox口径.Text) * Convert.ToSingle(this.textBox口径.Text) * (float)Math.PI / 4 / 1000000;
             }
 
          
             // Flow in m³/h is converted to velocity in m/s by dividing by the area and 3600. On
             // DN100, 1 m³/h is about 0.0354 m/s.
-            流速点数组[0] = Convert.ToSingle(this.textBox流速1.Text) / 雷诺上限流量/3600;
-            流速点数组[1] = Convert.ToSingle(this.textBox流速2.Text) / 雷诺上限流量/ 3600;
-            流速点数组[2] = Convert.ToSingle(this.textBox流速3.Text) / 雷诺上限流量/3600;
-            流速点数组[3] = Convert.ToSingle(this.textBox流速4.Text) /雷诺上限流量/3600;
-            流速点数组[4] = Convert.ToSingle(this.textBox流速5.Text) /雷诺上限流量/ 3600;
-            流速点数组[5] = Convert.ToSingle(this.textBox流速6.Text) /雷诺上限流量/ 3600;
-            流速点数组[6] = Convert.ToSingle(this.textBox流速7.Text) / 雷诺上限流量 / 3600;
-            流速点数组[7] = Convert.ToSingle(this.textBox流速8.Text) / 雷诺上限流量 / 3600;
-            流速点数组[8] = Convert.ToSingle(this.textBox流速9.Text) / 雷诺上限流量 / 3600;
-            流速点数组[9] = Convert.ToSingle(this.textBox流速10.Text) / 雷诺上限流量 / 3600;
-            流速点数组[10] = Convert.ToSingle(this.textBox流速11.Text) / 雷诺上限流量 / 3600;
-            流速点数组[11] = Convert.ToSingle(this.textBox流速12.Text) / 雷诺上限流量 / 3600;
-            流速点数组[12] = Convert.ToSingle(this.textBox流速13.Text) / 雷诺上限流量 / 3600;
-            流速点数组[13] = Convert.ToSingle(this.textBox流速14.Text) / 雷诺上限流量 / 3600;
-            流速点数组[14] = Convert.ToSingle(this.textBox流速15.Text) / 雷诺上限流量 / 3600;
+            流速点数组[0] = Convert.ToSingle(this.textBox流速1.Text) / 截面积/3600;
+            流速点数组[1] = Convert.ToSingle(this.textBox流速2.Text) / 截面积/ 3600;
+            流速点数组[2] = Convert.ToSingle(this.textBox流速3.Text) / 截面积/3600;
+            流速点数组[3] = Convert.ToSingle(this.textBox流速4.Text) /截面积/3600;
+            流速点数组[4] = Convert.ToSingle(this.textBox流速5.Text) /截面积/ 3600;
+            流速点数组[5] = Convert.ToSingle(this.textBox流速6.Text) /截面积/ 3600;
+            流速点数组[6] = Convert.ToSingle(this.textBox流速7.Text) / 截面积 / 3600;
+            流速点数组[7] = Convert.ToSingle(this.textBox流速8.Text) / 截面积 / 3600;
+            流速点数组[8] = Convert.ToSingle(this.textBox流速9.Text) / 截面积 / 3600;
+            流速点数组[9] = Convert.ToSingle(this.textBox流速10.Text) / 截面积 / 3600;
+            流速点数组[10] = Convert.ToSingle(this.textBox流速11.Text) / 截面积 / 3600;
+            流速点数组[11] = Convert.ToSingle(this.textBox流速12.Text) / 截面积 / 3600;
+            流速点数组[12] = Convert.ToSingle(this.textBox流速13.Text) / 截面积 / 3600;
+            流速点数组[13] = Convert.ToSingle(this.textBox流速14.Text) / 截面积 / 3600;
+            流速点数组[14] = Convert.ToSingle(this.textBox流速15.Text) / 截面积 / 3600;
 
             流速系数数组[0] = Convert.ToSingle(this.textBox流速系数1.Text);
             流速系数数组[1] = Convert.ToSingle(this.textBox流速系数2.Text);
@@ -1057,7 +1048,7 @@ namespace V49_SETUP
 
             // The checksum includes those leftover bytes too, so it matches exactly what is sent.
             数据包[0] = 0;
-            for (uint j = 1; j < 128; j++)
+            for (uint j = 1; j < 数据包.Length; j++)
             {
                 数据包[0] += 数据包[j];
             }

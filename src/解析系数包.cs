@@ -9,7 +9,7 @@ namespace V49_SETUP {
 			// Cross-section from the diameter text, divided by 1,000,000; a diameter of 100 gives
 			// 100*100*π/4/1e6 ≈ 0.007854. Non-numeric text throws here, before any field is
 			// filled.
-			float 小栈口径 = (Convert.ToSingle(textBox口径.Text) * Convert.ToSingle(textBox口径.Text)) * (float)Math.PI / 4 / 1000000;
+			float 截面积 = (Convert.ToSingle(textBox口径.Text) * Convert.ToSingle(textBox口径.Text)) * (float)Math.PI / 4 / 1000000;
 									
 			// Byte 2 is the point count, but all 15 slots are decoded whatever it holds.
 			textBox流速修正点数.Text = Convert.ToString(数据包[2]);
@@ -19,49 +19,49 @@ namespace V49_SETUP {
 			textBox流速系数1.Text = Convert.ToString(BitConverter.ToSingle(数据包, 4));
 			// The shown flow is velocity times area times 3600, so a velocity of 1.0 with area
 			// 0.007854 shows about 28.27.
-			textBox流速1.Text = Convert.ToString((BitConverter.ToSingle(数据包, 8) * 小栈口径) * 3600);
+			textBox流速1.Text = Convert.ToString((BitConverter.ToSingle(数据包, 8) * 截面积) * 3600);
 			
 			textBox流速系数2.Text = Convert.ToString(BitConverter.ToSingle(数据包, 12));
-			textBox流速2.Text = Convert.ToString((BitConverter.ToSingle(数据包, 16) * 小栈口径) * 3600);
+			textBox流速2.Text = Convert.ToString((BitConverter.ToSingle(数据包, 16) * 截面积) * 3600);
 			
 			textBox流速系数3.Text = Convert.ToString(BitConverter.ToSingle(数据包, 20));
-			textBox流速3.Text = Convert.ToString((BitConverter.ToSingle(数据包, 24) * 小栈口径) * 3600);
+			textBox流速3.Text = Convert.ToString((BitConverter.ToSingle(数据包, 24) * 截面积) * 3600);
 			
 			textBox流速系数4.Text = Convert.ToString(BitConverter.ToSingle(数据包, 28));
-			textBox流速4.Text = Convert.ToString((BitConverter.ToSingle(数据包, 32) * 小栈口径) * 3600);
+			textBox流速4.Text = Convert.ToString((BitConverter.ToSingle(数据包, 32) * 截面积) * 3600);
 			
 			textBox流速系数5.Text = Convert.ToString(BitConverter.ToSingle(数据包, 36));
-			textBox流速5.Text = Convert.ToString((BitConverter.ToSingle(数据包, 40) * 小栈口径) * 3600);
+			textBox流速5.Text = Convert.ToString((BitConverter.ToSingle(数据包, 40) * 截面积) * 3600);
 			
 			textBox流速系数6.Text = Convert.ToString(BitConverter.ToSingle(数据包, 44));
-			textBox流速6.Text = Convert.ToString((BitConverter.ToSingle(数据包, 48) * 小栈口径) * 3600);
+			textBox流速6.Text = Convert.ToString((BitConverter.ToSingle(数据包, 48) * 截面积) * 3600);
 			
 			textBox流速系数7.Text = Convert.ToString(BitConverter.ToSingle(数据包, 52));
-			textBox流速7.Text = Convert.ToString((BitConverter.ToSingle(数据包, 56) * 小栈口径) * 3600);
+			textBox流速7.Text = Convert.ToString((BitConverter.ToSingle(数据包, 56) * 截面积) * 3600);
 			
 			textBox流速系数8.Text = Convert.ToString(BitConverter.ToSingle(数据包, 60));
-			textBox流速8.Text = Convert.ToString((BitConverter.ToSingle(数据包, 64) * 小栈口径) * 3600);
+			textBox流速8.Text = Convert.ToString((BitConverter.ToSingle(数据包, 64) * 截面积) * 3600);
 			
 			textBox流速系数9.Text = Convert.ToString(BitConverter.ToSingle(数据包, 68));
-			textBox流速9.Text = Convert.ToString((BitConverter.ToSingle(数据包, 72) * 小栈口径) * 3600);
+			textBox流速9.Text = Convert.ToString((BitConverter.ToSingle(数据包, 72) * 截面积) * 3600);
 			
 			textBox流速系数10.Text = Convert.ToString(BitConverter.ToSingle(数据包, 76));
-			textBox流速10.Text = Convert.ToString((BitConverter.ToSingle(数据包, 80) * 小栈口径) * 3600);
+			textBox流速10.Text = Convert.ToString((BitConverter.ToSingle(数据包, 80) * 截面积) * 3600);
 			
 			textBox流速系数11.Text = Convert.ToString(BitConverter.ToSingle(数据包, 84));
-			textBox流速11.Text = Convert.ToString((BitConverter.ToSingle(数据包, 88) * 小栈口径) * 3600);
+			textBox流速11.Text = Convert.ToString((BitConverter.ToSingle(数据包, 88) * 截面积) * 3600);
 			
 			textBox流速系数12.Text = Convert.ToString(BitConverter.ToSingle(数据包, 92));
-			textBox流速12.Text = Convert.ToString((BitConverter.ToSingle(数据包, 96) * 小栈口径) * 3600);
+			textBox流速12.Text = Convert.ToString((BitConverter.ToSingle(数据包, 96) * 截面积) * 3600);
 			
 			textBox流速系数13.Text = Convert.ToString(BitConverter.ToSingle(数据包, 100));
-			textBox流速13.Text = Convert.ToString((BitConverter.ToSingle(数据包, 104) * 小栈口径) * 3600);
+			textBox流速13.Text = Convert.ToString((BitConverter.ToSingle(数据包, 104) * 截面积) * 3600);
 			
 			textBox流速系数14.Text = Convert.ToString(BitConverter.ToSingle(数据包, 108));
-			textBox流速14.Text = Convert.ToString((BitConverter.ToSingle(数据包, 112) * 小栈口径) * 3600);
+			textBox流速14.Text = Convert.ToString((BitConverter.ToSingle(数据包, 112) * 截面积) * 3600);
 			
 			textBox流速系数15.Text = Convert.ToString(BitConverter.ToSingle(数据包, 116));
-			textBox流速15.Text = Convert.ToString((BitConverter.ToSingle(数据包, 120) * 小栈口径) * 3600);
+			textBox流速15.Text = Convert.ToString((BitConverter.ToSingle(数据包, 120) * 截面积) * 3600);
 	
 			// The 15 pairs end at byte 123 and the count is the UInt16 at 126, so the packet needs
 			// at least 128 bytes.
