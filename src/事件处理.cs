@@ -69,7 +69,7 @@ namespace V49_SETUP
                     校验字[1] += 数据包[0];
                     串口.Write("\r\nIblks0A\rKTds100@1");
                     串口.Write(引导字, 0, 1);
-                    串口.Write(数据包, 0, 128);
+                    串口.Write(数据包, 0, 数据包.Length);
                     串口.Write(校验字, 1, 2);
                     串口.Write("\r\n");
                     接收定时器.Stop();
@@ -96,7 +96,7 @@ namespace V49_SETUP
                     串口.Write("\r\n");
                     串口.Write("Iblks0A\rKTds100@2");
                     串口.Write(引导字, 0, 1);
-                    串口.Write(数据包, 0, 128);
+                    串口.Write(数据包, 0, 数据包.Length);
                     串口.Write(校验字, 1, 2);
                     串口.Write("\r");
                     接收定时器.Stop();
@@ -149,14 +149,13 @@ namespace V49_SETUP
 
                 case "写入批量控制":
                     写批量 = true;
-                    string modbus;
-                    modbus = 生成发送命令();
-                    if (modbus.IndexOf("错误") > -1)
+                    string 命令 = 生成发送命令();
+                    if (命令.IndexOf("错误") > -1)
                     {
                         提示信息(17);
                         break;
                     }
-                    else 串口.Write(modbus);
+                    else 串口.Write(命令);
                     接收定时器.Stop();
                     接收定时器.Interval = 1536000 / 串口.BaudRate + 10;
                     接收定时器.Start();
@@ -180,7 +179,7 @@ namespace V49_SETUP
                     校验字[1] += 数据包[0];
                     串口.Write("Iblks0A\rKTds100@3");
                     串口.Write(引导字, 0, 1);
-                    串口.Write(数据包, 0, 128);
+                    串口.Write(数据包, 0, 数据包.Length);
                     串口.Write(校验字, 1, 2);
                     串口.Write("\r");
                     接收定时器.Stop();
@@ -189,8 +188,7 @@ namespace V49_SETUP
                     break;
 
                 case "写密码":
-                    byte[] TxPassword;                  
-                    TxPassword = MODBUS_RTU_WRITE_REG(1, 57, 34648);
+                    byte[] TxPassword = MODBUS_RTU_WRITE_REG(1, 57, 34648);
                     串口.Write(TxPassword, 0, TxPassword.Length);
                     接收定时器.Stop();
                     接收定时器.Interval = 1152000 / 串口.BaudRate + 10;
@@ -263,7 +261,7 @@ namespace V49_SETUP
             uint i;
             byte[] TxBuffer = new byte[9 + 寄存器数量 * 2];
             TxBuffer[0] = System.Convert.ToByte(地址码);
-            TxBuffer[1] = System.Convert.ToByte(0x10);
+            TxBuffer[1] = 0x10;
             byte[] word1Array = System.BitConverter.GetBytes(起始寄存器 - 1);
             TxBuffer[2] = word1Array[1];
             TxBuffer[3] = word1Array[0];
@@ -289,7 +287,7 @@ namespace V49_SETUP
         {
             byte[] TxBuffer = new byte[8];
             TxBuffer[0] = System.Convert.ToByte(地址码);
-            TxBuffer[1] = System.Convert.ToByte(0x06);
+            TxBuffer[1] = 0x06;
 
             byte[] word1Array = System.BitConverter.GetBytes(写入寄存器 - 1);
             TxBuffer[2] = word1Array[1];
@@ -350,11 +348,10 @@ namespace V49_SETUP
             byte CRCH = 0xff; byte CRCL = 0xff;
             byte CRCH_LSB = 0x01; byte CRCL_LSB = 0xa0;
             byte CRCH_BIT0, CRCL_BIT0;
-            byte[] pushdata = data;
             int k, l;
             for (l = 0; l < len; l++)
             {
-                CRCL ^= pushdata[l];
+                CRCL ^= data[l];
                 for (k = 0; k <= 7; k++)
                 {
                     CRCH_BIT0 = CRCH;
@@ -369,8 +366,7 @@ namespace V49_SETUP
                     }
                 }
             }
-            byte[] Control = new byte[2] { CRCH, CRCL };
-            return Control;
+            return new byte[2] { CRCH, CRCL };
         }
         #endregion
 
@@ -618,8 +614,8 @@ namespace V49_SETUP
                 FileStream fs;
                 if (打开) fs = new FileStream(读取路径, FileMode.Open);
                 else fs = new FileStream(Application.StartupPath + "\\Parameter\\" + 读取路径, FileMode.Open);
-                fs.Read(数据包, 0, 128);
-                for (uint i = 1; i < 128; i++) check += 数据包[i];
+                fs.Read(数据包, 0, 数据包.Length);
+                for (uint i = 1; i < 数据包.Length; i++) check += 数据包[i];
                 if (check == 数据包[0])
                 {
                     解析数据包();
@@ -636,8 +632,7 @@ namespace V49_SETUP
         
         private void comboBox加载参数_SelectedIndexChanged(object sender, System.EventArgs e)
         {
-            string FilePath = "";
-            FilePath = comboBox加载参数.Items[comboBox加载参数.SelectedIndex].ToString();
+            string FilePath = comboBox加载参数.Items[comboBox加载参数.SelectedIndex].ToString();
             读取文件(FilePath, false);
         }
 
@@ -663,7 +658,7 @@ namespace V49_SETUP
         {
             生成数据包();
             FileStream fs = new FileStream(保存文件1.FileName, FileMode.Create);
-            fs.Write(数据包, 0, 128);
+            fs.Write(数据包, 0, 数据包.Length);
             fs.Close();
         }
         #endregion

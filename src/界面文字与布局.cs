@@ -187,13 +187,13 @@ namespace V49_SETUP
 			comboBox波特率.Items.Clear();
 			// Halving from 9600 over six passes gives 9600, 4800, 2400, 1200, 600 and 300. Item
 			// index 0 is 9600 and index 5 is 300. The restored indexes rely on this fixed order.
-			int index = 9600;
+			int 波特率 = 9600;
 			for(int i = 1;i < 7;i ++)
 			{
-				comboBox红外波特率.Items.Add(Convert.ToString(index));
-				comboBox485波特率.Items.Add(Convert.ToString(index));
-				comboBox波特率.Items.Add(Convert.ToString(index));
-				index /= 2;
+				comboBox红外波特率.Items.Add(Convert.ToString(波特率));
+				comboBox485波特率.Items.Add(Convert.ToString(波特率));
+				comboBox波特率.Items.Add(Convert.ToString(波特率));
+				波特率 /= 2;
 			}
 			comboBox红外波特率.SelectedIndex = Index2;
 			comboBox485波特率.SelectedIndex = Index3;
