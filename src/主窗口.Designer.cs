@@ -237,7 +237,7 @@ namespace V49_SETUP
             this.comboBox定量控制器启停 = new System.Windows.Forms.ComboBox();
             this.button启动 = new System.Windows.Forms.Button();
             this.button停止 = new System.Windows.Forms.Button();
-            this.label67 = new System.Windows.Forms.Label();
+            this.label定时启动 = new System.Windows.Forms.Label();
             this.label触发方式 = new System.Windows.Forms.Label();
             this.label天1 = new System.Windows.Forms.Label();
             this.label时1 = new System.Windows.Forms.Label();
@@ -250,7 +250,7 @@ namespace V49_SETUP
             this.label星期6 = new System.Windows.Forms.Label();
             this.label星期7 = new System.Windows.Forms.Label();
             this.label启动时刻1 = new System.Windows.Forms.Label();
-            this.comboBox1 = new System.Windows.Forms.ComboBox();
+            this.comboBox触发方式1 = new System.Windows.Forms.ComboBox();
             this.comboBox天1 = new System.Windows.Forms.ComboBox();
             this.comboBox时1 = new System.Windows.Forms.ComboBox();
             this.comboBox分1 = new System.Windows.Forms.ComboBox();
@@ -263,7 +263,7 @@ namespace V49_SETUP
             this.checkBox星期日1 = new System.Windows.Forms.CheckBox();
             this.checkBox禁用1 = new System.Windows.Forms.CheckBox();
             this.label启动时刻2 = new System.Windows.Forms.Label();
-            this.comboBox2 = new System.Windows.Forms.ComboBox();
+            this.comboBox触发方式2 = new System.Windows.Forms.ComboBox();
             this.comboBox天2 = new System.Windows.Forms.ComboBox();
             this.comboBox时2 = new System.Windows.Forms.ComboBox();
             this.comboBox分2 = new System.Windows.Forms.ComboBox();
@@ -276,7 +276,7 @@ namespace V49_SETUP
             this.checkBox星期日2 = new System.Windows.Forms.CheckBox();
             this.checkBox禁用2 = new System.Windows.Forms.CheckBox();
             this.label启动时刻3 = new System.Windows.Forms.Label();
-            this.comboBox3 = new System.Windows.Forms.ComboBox();
+            this.comboBox触发方式3 = new System.Windows.Forms.ComboBox();
             this.comboBox天3 = new System.Windows.Forms.ComboBox();
             this.comboBox时3 = new System.Windows.Forms.ComboBox();
             this.comboBox分3 = new System.Windows.Forms.ComboBox();
@@ -289,7 +289,7 @@ namespace V49_SETUP
             this.checkBox星期日3 = new System.Windows.Forms.CheckBox();
             this.checkBox禁用3 = new System.Windows.Forms.CheckBox();
             this.label启动时刻4 = new System.Windows.Forms.Label();
-            this.comboBox4 = new System.Windows.Forms.ComboBox();
+            this.comboBox触发方式4 = new System.Windows.Forms.ComboBox();
             this.comboBox天4 = new System.Windows.Forms.ComboBox();
             this.comboBox时4 = new System.Windows.Forms.ComboBox();
             this.comboBox分4 = new System.Windows.Forms.ComboBox();
@@ -302,7 +302,7 @@ namespace V49_SETUP
             this.checkBox星期日4 = new System.Windows.Forms.CheckBox();
             this.checkBox禁用4 = new System.Windows.Forms.CheckBox();
             this.label启动时刻5 = new System.Windows.Forms.Label();
-            this.comboBox5 = new System.Windows.Forms.ComboBox();
+            this.comboBox触发方式5 = new System.Windows.Forms.ComboBox();
             this.comboBox天5 = new System.Windows.Forms.ComboBox();
             this.comboBox时5 = new System.Windows.Forms.ComboBox();
             this.comboBox分5 = new System.Windows.Forms.ComboBox();
@@ -314,7 +314,7 @@ namespace V49_SETUP
             this.checkBox星期六5 = new System.Windows.Forms.CheckBox();
             this.checkBox星期日5 = new System.Windows.Forms.CheckBox();
             this.checkBox禁用5 = new System.Windows.Forms.CheckBox();
-            this.label68 = new System.Windows.Forms.Label();
+            this.label费率时段 = new System.Windows.Forms.Label();
             this.label月1 = new System.Windows.Forms.Label();
             this.label天6 = new System.Windows.Forms.Label();
             this.label时6 = new System.Windows.Forms.Label();
@@ -2444,7 +2444,7 @@ namespace V49_SETUP
             this.tabPage3.Controls.Add(this.groupBox定量控制器启停);
             this.tabPage3.Controls.Add(this.button启动);
             this.tabPage3.Controls.Add(this.button停止);
-            this.tabPage3.Controls.Add(this.label67);
+            this.tabPage3.Controls.Add(this.label定时启动);
             this.tabPage3.Controls.Add(this.label触发方式);
             this.tabPage3.Controls.Add(this.label天1);
             this.tabPage3.Controls.Add(this.label时1);
@@ -2457,7 +2457,7 @@ namespace V49_SETUP
             this.tabPage3.Controls.Add(this.label星期6);
             this.tabPage3.Controls.Add(this.label星期7);
             this.tabPage3.Controls.Add(this.label启动时刻1);
-            this.tabPage3.Controls.Add(this.comboBox1);
+            this.tabPage3.Controls.Add(this.comboBox触发方式1);
             this.tabPage3.Controls.Add(this.comboBox天1);
             this.tabPage3.Controls.Add(this.comboBox时1);
             this.tabPage3.Controls.Add(this.comboBox分1);
@@ -2470,7 +2470,7 @@ namespace V49_SETUP
             this.tabPage3.Controls.Add(this.checkBox星期日1);
             this.tabPage3.Controls.Add(this.checkBox禁用1);
             this.tabPage3.Controls.Add(this.label启动时刻2);
-            this.tabPage3.Controls.Add(this.comboBox2);
+            this.tabPage3.Controls.Add(this.comboBox触发方式2);
             this.tabPage3.Controls.Add(this.comboBox天2);
             this.tabPage3.Controls.Add(this.comboBox时2);
             this.tabPage3.Controls.Add(this.comboBox分2);
@@ -2483,7 +2483,7 @@ namespace V49_SETUP
             this.tabPage3.Controls.Add(this.checkBox星期日2);
             this.tabPage3.Controls.Add(this.checkBox禁用2);
             this.tabPage3.Controls.Add(this.label启动时刻3);
-            this.tabPage3.Controls.Add(this.comboBox3);
+            this.tabPage3.Controls.Add(this.comboBox触发方式3);
             this.tabPage3.Controls.Add(this.comboBox天3);
             this.tabPage3.Controls.Add(this.comboBox时3);
             this.tabPage3.Controls.Add(this.comboBox分3);
@@ -2496,7 +2496,7 @@ namespace V49_SETUP
             this.tabPage3.Controls.Add(this.checkBox星期日3);
             this.tabPage3.Controls.Add(this.checkBox禁用3);
             this.tabPage3.Controls.Add(this.label启动时刻4);
-            this.tabPage3.Controls.Add(this.comboBox4);
+            this.tabPage3.Controls.Add(this.comboBox触发方式4);
             this.tabPage3.Controls.Add(this.comboBox天4);
             this.tabPage3.Controls.Add(this.comboBox时4);
             this.tabPage3.Controls.Add(this.comboBox分4);
@@ -2509,7 +2509,7 @@ namespace V49_SETUP
             this.tabPage3.Controls.Add(this.checkBox星期日4);
             this.tabPage3.Controls.Add(this.checkBox禁用4);
             this.tabPage3.Controls.Add(this.label启动时刻5);
-            this.tabPage3.Controls.Add(this.comboBox5);
+            this.tabPage3.Controls.Add(this.comboBox触发方式5);
             this.tabPage3.Controls.Add(this.comboBox天5);
             this.tabPage3.Controls.Add(this.comboBox时5);
             this.tabPage3.Controls.Add(this.comboBox分5);
@@ -2521,7 +2521,7 @@ namespace V49_SETUP
             this.tabPage3.Controls.Add(this.checkBox星期六5);
             this.tabPage3.Controls.Add(this.checkBox星期日5);
             this.tabPage3.Controls.Add(this.checkBox禁用5);
-            this.tabPage3.Controls.Add(this.label68);
+            this.tabPage3.Controls.Add(this.label费率时段);
             this.tabPage3.Controls.Add(this.label月1);
             this.tabPage3.Controls.Add(this.label天6);
             this.tabPage3.Controls.Add(this.label时6);
@@ -2619,13 +2619,13 @@ namespace V49_SETUP
             this.button停止.UseVisualStyleBackColor = true;
             this.button停止.Click += new System.EventHandler(this.button停止_Click);
             // 
-            // label67
+            // label定时启动
             // 
-            this.label67.AutoSize = true;
-            this.label67.Location = new System.Drawing.Point(6, 66);
-            this.label67.Name = "label67";
-            this.label67.Size = new System.Drawing.Size(6, 12);
-            this.label67.TabIndex = 5;
+            this.label定时启动.AutoSize = true;
+            this.label定时启动.Location = new System.Drawing.Point(6, 66);
+            this.label定时启动.Name = "label定时启动";
+            this.label定时启动.Size = new System.Drawing.Size(6, 12);
+            this.label定时启动.TabIndex = 5;
             // 
             // label触发方式
             // 
@@ -2723,14 +2723,14 @@ namespace V49_SETUP
             this.label启动时刻1.Size = new System.Drawing.Size(6, 12);
             this.label启动时刻1.TabIndex = 17;
             // 
-            // comboBox1
+            // comboBox触发方式1
             // 
-            this.comboBox1.FormattingEnabled = true;
-            this.comboBox1.Location = new System.Drawing.Point(96, 108);
-            this.comboBox1.Name = "comboBox1";
-            this.comboBox1.Size = new System.Drawing.Size(88, 20);
-            this.comboBox1.TabIndex = 18;
-            this.comboBox1.TextChanged += new System.EventHandler(this.comboBox1_TextChanged);
+            this.comboBox触发方式1.FormattingEnabled = true;
+            this.comboBox触发方式1.Location = new System.Drawing.Point(96, 108);
+            this.comboBox触发方式1.Name = "comboBox触发方式1";
+            this.comboBox触发方式1.Size = new System.Drawing.Size(88, 20);
+            this.comboBox触发方式1.TabIndex = 18;
+            this.comboBox触发方式1.TextChanged += new System.EventHandler(this.comboBox触发方式1_TextChanged);
             // 
             // comboBox天1
             // 
@@ -2916,14 +2916,14 @@ namespace V49_SETUP
             this.label启动时刻2.Size = new System.Drawing.Size(6, 12);
             this.label启动时刻2.TabIndex = 30;
             // 
-            // comboBox2
+            // comboBox触发方式2
             // 
-            this.comboBox2.FormattingEnabled = true;
-            this.comboBox2.Location = new System.Drawing.Point(96, 138);
-            this.comboBox2.Name = "comboBox2";
-            this.comboBox2.Size = new System.Drawing.Size(88, 20);
-            this.comboBox2.TabIndex = 31;
-            this.comboBox2.TextChanged += new System.EventHandler(this.comboBox2_TextChanged);
+            this.comboBox触发方式2.FormattingEnabled = true;
+            this.comboBox触发方式2.Location = new System.Drawing.Point(96, 138);
+            this.comboBox触发方式2.Name = "comboBox触发方式2";
+            this.comboBox触发方式2.Size = new System.Drawing.Size(88, 20);
+            this.comboBox触发方式2.TabIndex = 31;
+            this.comboBox触发方式2.TextChanged += new System.EventHandler(this.comboBox触发方式2_TextChanged);
             // 
             // comboBox天2
             // 
@@ -3109,14 +3109,14 @@ namespace V49_SETUP
             this.label启动时刻3.Size = new System.Drawing.Size(6, 12);
             this.label启动时刻3.TabIndex = 43;
             // 
-            // comboBox3
+            // comboBox触发方式3
             // 
-            this.comboBox3.FormattingEnabled = true;
-            this.comboBox3.Location = new System.Drawing.Point(96, 168);
-            this.comboBox3.Name = "comboBox3";
-            this.comboBox3.Size = new System.Drawing.Size(88, 20);
-            this.comboBox3.TabIndex = 44;
-            this.comboBox3.TextChanged += new System.EventHandler(this.comboBox3_TextChanged);
+            this.comboBox触发方式3.FormattingEnabled = true;
+            this.comboBox触发方式3.Location = new System.Drawing.Point(96, 168);
+            this.comboBox触发方式3.Name = "comboBox触发方式3";
+            this.comboBox触发方式3.Size = new System.Drawing.Size(88, 20);
+            this.comboBox触发方式3.TabIndex = 44;
+            this.comboBox触发方式3.TextChanged += new System.EventHandler(this.comboBox触发方式3_TextChanged);
             // 
             // comboBox天3
             // 
@@ -3302,14 +3302,14 @@ namespace V49_SETUP
             this.label启动时刻4.Size = new System.Drawing.Size(6, 12);
             this.label启动时刻4.TabIndex = 56;
             // 
-            // comboBox4
+            // comboBox触发方式4
             // 
-            this.comboBox4.FormattingEnabled = true;
-            this.comboBox4.Location = new System.Drawing.Point(96, 198);
-            this.comboBox4.Name = "comboBox4";
-            this.comboBox4.Size = new System.Drawing.Size(88, 20);
-            this.comboBox4.TabIndex = 57;
-            this.comboBox4.TextChanged += new System.EventHandler(this.comboBox4_TextChanged);
+            this.comboBox触发方式4.FormattingEnabled = true;
+            this.comboBox触发方式4.Location = new System.Drawing.Point(96, 198);
+            this.comboBox触发方式4.Name = "comboBox触发方式4";
+            this.comboBox触发方式4.Size = new System.Drawing.Size(88, 20);
+            this.comboBox触发方式4.TabIndex = 57;
+            this.comboBox触发方式4.TextChanged += new System.EventHandler(this.comboBox触发方式4_TextChanged);
             // 
             // comboBox天4
             // 
@@ -3495,14 +3495,14 @@ namespace V49_SETUP
             this.label启动时刻5.Size = new System.Drawing.Size(6, 12);
             this.label启动时刻5.TabIndex = 69;
             // 
-            // comboBox5
+            // comboBox触发方式5
             // 
-            this.comboBox5.FormattingEnabled = true;
-            this.comboBox5.Location = new System.Drawing.Point(96, 228);
-            this.comboBox5.Name = "comboBox5";
-            this.comboBox5.Size = new System.Drawing.Size(88, 20);
-            this.comboBox5.TabIndex = 70;
-            this.comboBox5.TextChanged += new System.EventHandler(this.comboBox5_TextChanged);
+            this.comboBox触发方式5.FormattingEnabled = true;
+            this.comboBox触发方式5.Location = new System.Drawing.Point(96, 228);
+            this.comboBox触发方式5.Name = "comboBox触发方式5";
+            this.comboBox触发方式5.Size = new System.Drawing.Size(88, 20);
+            this.comboBox触发方式5.TabIndex = 70;
+            this.comboBox触发方式5.TextChanged += new System.EventHandler(this.comboBox触发方式5_TextChanged);
             // 
             // comboBox天5
             // 
@@ -3680,13 +3680,13 @@ namespace V49_SETUP
             this.checkBox禁用5.UseVisualStyleBackColor = true;
             this.checkBox禁用5.CheckedChanged += new System.EventHandler(this.checkBox禁用5_CheckedChanged);
             // 
-            // label68
+            // label费率时段
             // 
-            this.label68.AutoSize = true;
-            this.label68.Location = new System.Drawing.Point(6, 268);
-            this.label68.Name = "label68";
-            this.label68.Size = new System.Drawing.Size(6, 12);
-            this.label68.TabIndex = 82;
+            this.label费率时段.AutoSize = true;
+            this.label费率时段.Location = new System.Drawing.Point(6, 268);
+            this.label费率时段.Name = "label费率时段";
+            this.label费率时段.Size = new System.Drawing.Size(6, 12);
+            this.label费率时段.TabIndex = 82;
             // 
             // label月1
             // 
@@ -5254,7 +5254,7 @@ namespace V49_SETUP
         private System.Windows.Forms.ComboBox comboBox定量控制器启停;
         private System.Windows.Forms.Button button启动;
         private System.Windows.Forms.Button button停止;
-        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label定时启动;
         private System.Windows.Forms.Label label触发方式;
         private System.Windows.Forms.Label label天1;
         private System.Windows.Forms.Label label时1;
@@ -5267,7 +5267,7 @@ namespace V49_SETUP
         private System.Windows.Forms.Label label星期6;
         private System.Windows.Forms.Label label星期7;
         private System.Windows.Forms.Label label启动时刻1;
-        private System.Windows.Forms.ComboBox comboBox1;
+        private System.Windows.Forms.ComboBox comboBox触发方式1;
         private System.Windows.Forms.ComboBox comboBox天1;
         private System.Windows.Forms.ComboBox comboBox时1;
         private System.Windows.Forms.ComboBox comboBox分1;
@@ -5280,7 +5280,7 @@ namespace V49_SETUP
         private System.Windows.Forms.CheckBox checkBox星期日1;
         private System.Windows.Forms.CheckBox checkBox禁用1;
         private System.Windows.Forms.Label label启动时刻2;
-        private System.Windows.Forms.ComboBox comboBox2;
+        private System.Windows.Forms.ComboBox comboBox触发方式2;
         private System.Windows.Forms.ComboBox comboBox天2;
         private System.Windows.Forms.ComboBox comboBox时2;
         private System.Windows.Forms.ComboBox comboBox分2;
@@ -5293,7 +5293,7 @@ namespace V49_SETUP
         private System.Windows.Forms.CheckBox checkBox星期日2;
         private System.Windows.Forms.CheckBox checkBox禁用2;
         private System.Windows.Forms.Label label启动时刻3;
-        private System.Windows.Forms.ComboBox comboBox3;
+        private System.Windows.Forms.ComboBox comboBox触发方式3;
         private System.Windows.Forms.ComboBox comboBox天3;
         private System.Windows.Forms.ComboBox comboBox时3;
         private System.Windows.Forms.ComboBox comboBox分3;
@@ -5306,7 +5306,7 @@ namespace V49_SETUP
         private System.Windows.Forms.CheckBox checkBox星期日3;
         private System.Windows.Forms.CheckBox checkBox禁用3;
         private System.Windows.Forms.Label label启动时刻4;
-        private System.Windows.Forms.ComboBox comboBox4;
+        private System.Windows.Forms.ComboBox comboBox触发方式4;
         private System.Windows.Forms.ComboBox comboBox天4;
         private System.Windows.Forms.ComboBox comboBox时4;
         private System.Windows.Forms.ComboBox comboBox分4;
@@ -5319,7 +5319,7 @@ namespace V49_SETUP
         private System.Windows.Forms.CheckBox checkBox星期日4;
         private System.Windows.Forms.CheckBox checkBox禁用4;
         private System.Windows.Forms.Label label启动时刻5;
-        private System.Windows.Forms.ComboBox comboBox5;
+        private System.Windows.Forms.ComboBox comboBox触发方式5;
         private System.Windows.Forms.ComboBox comboBox天5;
         private System.Windows.Forms.ComboBox comboBox时5;
         private System.Windows.Forms.ComboBox comboBox分5;
@@ -5331,7 +5331,7 @@ namespace V49_SETUP
         private System.Windows.Forms.CheckBox checkBox星期六5;
         private System.Windows.Forms.CheckBox checkBox星期日5;
         private System.Windows.Forms.CheckBox checkBox禁用5;
-        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.Label label费率时段;
         private System.Windows.Forms.Label label月1;
         private System.Windows.Forms.Label label天6;
         private System.Windows.Forms.Label label时6;

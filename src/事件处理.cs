@@ -687,9 +687,9 @@ namespace V49_SETUP
         #endregion
 
         #region 时间控制
-        private void comboBox1_TextChanged(object sender, System.EventArgs e)
+        private void comboBox触发方式1_TextChanged(object sender, System.EventArgs e)
         {
-            if (comboBox1.SelectedIndex == 1)
+            if (comboBox触发方式1.SelectedIndex == 1)
             {
                 comboBox天1.SelectedIndex = 0;
                 comboBox天1.Enabled = false;
@@ -704,9 +704,9 @@ namespace V49_SETUP
             }
         }
 
-        private void comboBox2_TextChanged(object sender, System.EventArgs e)
+        private void comboBox触发方式2_TextChanged(object sender, System.EventArgs e)
         {
-            if (comboBox2.SelectedIndex == 1)
+            if (comboBox触发方式2.SelectedIndex == 1)
             {
                 comboBox天2.SelectedIndex = 0;
                 comboBox天2.Enabled = false;
@@ -721,9 +721,9 @@ namespace V49_SETUP
             }
         }
 
-        private void comboBox3_TextChanged(object sender, System.EventArgs e)
+        private void comboBox触发方式3_TextChanged(object sender, System.EventArgs e)
         {
-            if (comboBox3.SelectedIndex == 1)
+            if (comboBox触发方式3.SelectedIndex == 1)
             {
                 comboBox天3.SelectedIndex = 0;
                 comboBox天3.Enabled = false;
@@ -738,9 +738,9 @@ namespace V49_SETUP
             }
         }
 
-        private void comboBox4_TextChanged(object sender, System.EventArgs e)
+        private void comboBox触发方式4_TextChanged(object sender, System.EventArgs e)
         {
-            if (comboBox4.SelectedIndex == 1)
+            if (comboBox触发方式4.SelectedIndex == 1)
             {
                 comboBox天4.SelectedIndex = 0;
                 comboBox天4.Enabled = false;
@@ -755,9 +755,9 @@ namespace V49_SETUP
             }
         }
 
-        private void comboBox5_TextChanged(object sender, System.EventArgs e)
+        private void comboBox触发方式5_TextChanged(object sender, System.EventArgs e)
         {
-            if (comboBox5.SelectedIndex == 1)
+            if (comboBox触发方式5.SelectedIndex == 1)
             {
                 comboBox天5.SelectedIndex = 0;
                 comboBox天5.Enabled = false;
@@ -776,12 +776,12 @@ namespace V49_SETUP
         {
             if (checkBox禁用1.Checked)
             {
-                comboBox1.SelectedIndex = 1;
+                comboBox触发方式1.SelectedIndex = 1;
                 comboBox时1.SelectedIndex = 0;
                 comboBox分1.SelectedIndex = 0;
                 comboBox天1.SelectedIndex = 0;
 
-                comboBox1.Enabled = false;
+                comboBox触发方式1.Enabled = false;
                 comboBox时1.Enabled = false;
                 comboBox分1.Enabled = false;
                 comboBox天1.Enabled = false;
@@ -795,7 +795,7 @@ namespace V49_SETUP
             }
             else
             {
-                comboBox1.Enabled = true;
+                comboBox触发方式1.Enabled = true;
                 comboBox时1.Enabled = true;
                 comboBox分1.Enabled = true;
                 checkBox星期日1.Enabled = true;
@@ -812,12 +812,12 @@ namespace V49_SETUP
         {
             if (checkBox禁用2.Checked)
             {
-                comboBox2.SelectedIndex = 1;
+                comboBox触发方式2.SelectedIndex = 1;
                 comboBox时2.SelectedIndex = 0;
                 comboBox分2.SelectedIndex = 0;
                 comboBox天2.SelectedIndex = 0;
 
-                comboBox2.Enabled = false;
+                comboBox触发方式2.Enabled = false;
                 comboBox时2.Enabled = false;
                 comboBox分2.Enabled = false;
                 comboBox天2.Enabled = false;
@@ -831,7 +831,7 @@ namespace V49_SETUP
             }
             else
             {
-                comboBox2.Enabled = true;
+                comboBox触发方式2.Enabled = true;
                 comboBox时2.Enabled = true;
                 comboBox分2.Enabled = true;
                 checkBox星期日2.Enabled = true;
@@ -848,11 +848,11 @@ namespace V49_SETUP
         {
             if (checkBox禁用3.Checked)
             {
-                comboBox3.SelectedIndex = 1;
+                comboBox触发方式3.SelectedIndex = 1;
                 comboBox时3.SelectedIndex = 0;
                 comboBox分3.SelectedIndex = 0;
                 comboBox天3.SelectedIndex = 0;
-                comboBox3.Enabled = false;
+                comboBox触发方式3.Enabled = false;
                 comboBox时3.Enabled = false;
                 comboBox分3.Enabled = false;
                 comboBox天3.Enabled = false;
@@ -866,7 +866,7 @@ namespace V49_SETUP
             }
             else
             {
-                comboBox3.Enabled = true;
+                comboBox触发方式3.Enabled = true;
                 comboBox时3.Enabled = true;
                 comboBox分3.Enabled = true;
                 checkBox星期日3.Enabled = true;
@@ -883,12 +883,12 @@ namespace V49_SETUP
         {
             if (checkBox禁用4.Checked)
             {
-                comboBox4.SelectedIndex = 1;
+                comboBox触发方式4.SelectedIndex = 1;
                 comboBox时4.SelectedIndex = 0;
                 comboBox分4.SelectedIndex = 0;
                 comboBox天4.SelectedIndex = 0;
 
-                comboBox4.Enabled = false;
+                comboBox触发方式4.Enabled = false;
                 comboBox时4.Enabled = false;
                 comboBox分4.Enabled = false;
                 comboBox天4.Enabled = false;
@@ -902,7 +902,7 @@ namespace V49_SETUP
             }
             else
             {
-                comboBox4.Enabled = true;
+                comboBox触发方式4.Enabled = true;
                 comboBox时4.Enabled = true;
                 comboBox分4.Enabled = true;
                 checkBox星期日4.Enabled = true;

@@ -46,7 +46,7 @@ namespace V49_SETUP {
             uint[,] 数据 = new uint[9, 4];
 
             CheckBox[] 禁用框 = { null, checkBox禁用1, checkBox禁用2, checkBox禁用3, checkBox禁用4, checkBox禁用5, checkBox禁用6, checkBox禁用7, checkBox禁用8 };
-            ComboBox[] 模式框 = { null, comboBox1, comboBox2, comboBox3, comboBox4, comboBox5 };
+            ComboBox[] 模式框 = { null, comboBox触发方式1, comboBox触发方式2, comboBox触发方式3, comboBox触发方式4, comboBox触发方式5 };
             ComboBox[] 月框 = { null, null, null, null, null, null, comboBox月6, comboBox月7, comboBox月8 };
             ComboBox[] 天框 = { null, comboBox天1, comboBox天2, comboBox天3, comboBox天4, comboBox天5, comboBox天6, comboBox天7, comboBox天8 };
             ComboBox[] 时框 = { null, comboBox时1, comboBox时2, comboBox时3, comboBox时4, comboBox时5, comboBox时6, comboBox时7, comboBox时8 };

@@ -411,7 +411,7 @@ namespace V49_SETUP
                         if ((串口接收数组[17] & 0x80) == 0)
                         {
                             天1 = ((串口接收数组[17] >> 4) * 10) + (串口接收数组[17] & 15);
-                            this.comboBox1.SelectedIndex = 0;
+                            this.comboBox触发方式1.SelectedIndex = 0;
                         }
                         else if (串口接收数组[17] == 0x80)
                         {
@@ -419,7 +419,7 @@ namespace V49_SETUP
                         }
                         else
                         {
-                            this.comboBox1.SelectedIndex = 1;
+                            this.comboBox触发方式1.SelectedIndex = 1;
                             if ((串口接收数组[17] & 1) > 0)
                             {
                                 this.checkBox星期日1.Checked = true;
@@ -483,7 +483,7 @@ namespace V49_SETUP
                         if ((串口接收数组[22] & 0x80) == 0)
                         {
                             天2 = ((串口接收数组[22] >> 4) * 10) + (串口接收数组[22] & 15);
-                            this.comboBox2.SelectedIndex = 0;
+                            this.comboBox触发方式2.SelectedIndex = 0;
                         }
                         else if (串口接收数组[22] == 0x80)
                         {
@@ -491,7 +491,7 @@ namespace V49_SETUP
                         }
                         else
                         {
-                            this.comboBox2.SelectedIndex = 1;
+                            this.comboBox触发方式2.SelectedIndex = 1;
                             if ((串口接收数组[22] & 1) > 0)
                             {
                                 this.checkBox星期日2.Checked = true;
@@ -555,7 +555,7 @@ namespace V49_SETUP
                         if ((串口接收数组[23] & 0x80) == 0)
                         {
                             天3 = ((串口接收数组[23] >> 4) * 10) + (串口接收数组[23] & 15);
-                            this.comboBox3.SelectedIndex = 0;
+                            this.comboBox触发方式3.SelectedIndex = 0;
                         }
                         else if (串口接收数组[23] == 0x80)
                         {
@@ -563,7 +563,7 @@ namespace V49_SETUP
                         }
                         else
                         {
-                            this.comboBox3.SelectedIndex = 1;
+                            this.comboBox触发方式3.SelectedIndex = 1;
                             if ((串口接收数组[23] & 1) > 0)
                             {
                                 this.checkBox星期日3.Checked = true;
@@ -627,7 +627,7 @@ namespace V49_SETUP
                         if ((串口接收数组[28] & 0x80) == 0)
                         {
                             天4 = ((串口接收数组[28] >> 4) * 10) + (串口接收数组[28] & 15);
-                            this.comboBox4.SelectedIndex = 0;
+                            this.comboBox触发方式4.SelectedIndex = 0;
                         }
                         else if (串口接收数组[28] == 0x80)
                         {
@@ -639,7 +639,7 @@ namespace V49_SETUP
                         }
                         else
                         {
-                            this.comboBox4.SelectedIndex = 1;
+                            this.comboBox触发方式4.SelectedIndex = 1;
                             if ((串口接收数组[28] & 1) > 0)
                             {
                                 this.checkBox星期日4.Checked = true;
@@ -703,7 +703,7 @@ namespace V49_SETUP
                         if ((串口接收数组[29] & 0x80) == 0)
                         {
                             天5 = ((串口接收数组[29] >> 4) * 10) + (串口接收数组[29] & 15);
-                            this.comboBox5.SelectedIndex = 0;
+                            this.comboBox触发方式5.SelectedIndex = 0;
                         }
                         else if (串口接收数组[29] == 0x80)
                         {
@@ -711,7 +711,7 @@ namespace V49_SETUP
                         }
                         else
                         {
-                            this.comboBox5.SelectedIndex = 1;
+                            this.comboBox触发方式5.SelectedIndex = 1;
                             if ((串口接收数组[29] & 1) > 0)
                             {
                                 this.checkBox星期日5.Checked = true;

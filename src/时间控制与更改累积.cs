@@ -10,11 +10,11 @@ namespace V49_SETUP
 		{
 			if(checkBox禁用5.Checked)
 			{
-				this.comboBox5.SelectedIndex=1;
+				this.comboBox触发方式5.SelectedIndex=1;
 				this.comboBox时5.SelectedIndex=0;
 				this.comboBox分5.SelectedIndex=0;
 				this.comboBox天5.SelectedIndex=0;
-				this.comboBox5.Enabled=false;
+				this.comboBox触发方式5.Enabled=false;
 				this.comboBox时5.Enabled=false;
 				this.comboBox分5.Enabled=false;
 				this.comboBox天5.Enabled=false;
@@ -28,7 +28,7 @@ namespace V49_SETUP
 			}
 			else
 			{
-				this.comboBox5.Enabled=true;
+				this.comboBox触发方式5.Enabled=true;
 				this.comboBox时5.Enabled=true;
 				this.comboBox分5.Enabled=true;
 				this.checkBox星期日5.Enabled=true;

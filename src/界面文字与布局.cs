@@ -438,25 +438,25 @@ namespace V49_SETUP
 
 			// These five boxes do not keep their selection. Every relabel resets them to item 1,
 			// the row 174 entry.
-			comboBox1.Items.Clear();
-			comboBox2.Items.Clear();
-			comboBox3.Items.Clear();
-			comboBox4.Items.Clear();
-			comboBox5.Items.Clear();
+			comboBox触发方式1.Items.Clear();
+			comboBox触发方式2.Items.Clear();
+			comboBox触发方式3.Items.Clear();
+			comboBox触发方式4.Items.Clear();
+			comboBox触发方式5.Items.Clear();
 			// i is uint, so 173 + i is a uint index into 语言包.
 			for(uint i = 0;i < 2;i ++)
 			{
-				comboBox1.Items.Add(语言包[173 + i, 语言]);
-				comboBox2.Items.Add(语言包[173 + i, 语言]);
-				comboBox3.Items.Add(语言包[173 + i, 语言]);
-				comboBox4.Items.Add(语言包[173 + i, 语言]);
-				comboBox5.Items.Add(语言包[173 + i, 语言]);
+				comboBox触发方式1.Items.Add(语言包[173 + i, 语言]);
+				comboBox触发方式2.Items.Add(语言包[173 + i, 语言]);
+				comboBox触发方式3.Items.Add(语言包[173 + i, 语言]);
+				comboBox触发方式4.Items.Add(语言包[173 + i, 语言]);
+				comboBox触发方式5.Items.Add(语言包[173 + i, 语言]);
 			}
-			comboBox1.SelectedIndex = 1;
-			comboBox2.SelectedIndex = 1;
-			comboBox3.SelectedIndex = 1;
-			comboBox4.SelectedIndex = 1;
-			comboBox5.SelectedIndex = 1;
+			comboBox触发方式1.SelectedIndex = 1;
+			comboBox触发方式2.SelectedIndex = 1;
+			comboBox触发方式3.SelectedIndex = 1;
+			comboBox触发方式4.SelectedIndex = 1;
+			comboBox触发方式5.SelectedIndex = 1;
 			
 			label触发方式.Text = 语言包[175, 语言];
 			label星期1.Text = 语言包[176, 语言];
@@ -467,8 +467,8 @@ namespace V49_SETUP
 			label星期6.Text = 语言包[181, 语言];
 			label星期7.Text = 语言包[182, 语言];
 			
-			label67.Text = 语言包[183, 语言];
-			label68.Text = 语言包[184, 语言];
+			label定时启动.Text = 语言包[183, 语言];
+			label费率时段.Text = 语言包[184, 语言];
 			
 			checkBoxM0.Text = 语言包[191, 语言];
 		}

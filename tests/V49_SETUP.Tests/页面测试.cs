@@ -155,16 +155,16 @@ namespace V49_SETUP.Tests
             界面.运行(窗 =>
             {
                 Func<string, bool> 可用 = 名称 => 窗.取<Control>(名称).Enabled;
-                窗.取<ComboBox>("comboBox1").SelectedIndex = 0;
+                窗.取<ComboBox>("comboBox触发方式1").SelectedIndex = 0;
                 Assert.True(可用("comboBox天1"));
                 Assert.False(可用("checkBox星期一1"));
-                窗.取<ComboBox>("comboBox1").SelectedIndex = 1;
+                窗.取<ComboBox>("comboBox触发方式1").SelectedIndex = 1;
                 Assert.False(可用("comboBox天1"));
                 Assert.True(可用("checkBox星期日1"));
                 窗.取<CheckBox>("checkBox禁用1").Checked = true;
-                Assert.False(可用("comboBox1") || 可用("comboBox时1") || 可用("comboBox分1") || 可用("checkBox星期六1"));
+                Assert.False(可用("comboBox触发方式1") || 可用("comboBox时1") || 可用("comboBox分1") || 可用("checkBox星期六1"));
                 窗.取<CheckBox>("checkBox禁用1").Checked = false;
-                Assert.True(可用("comboBox1") && 可用("comboBox时1") && 可用("comboBox分1") && 可用("checkBox星期六1"));
+                Assert.True(可用("comboBox触发方式1") && 可用("comboBox时1") && 可用("comboBox分1") && 可用("checkBox星期六1"));
                 窗.取<CheckBox>("checkBox禁用6").Checked = true;
                 Assert.False(可用("comboBox月6") || 可用("comboBox天6") || 可用("comboBox时6") || 可用("comboBox分6"));
             });
@@ -179,7 +179,7 @@ namespace V49_SETUP.Tests
                 窗.取<ComboBox>("comboBox定量控制器使能").SelectedIndex = 1;
                 窗.取<ComboBox>("comboBox定量控制器启停").SelectedIndex = 1;
                 窗.填("textBox定量控制器定量设定", "7.5");
-                窗.取<ComboBox>("comboBox1").SelectedIndex = 0;
+                窗.取<ComboBox>("comboBox触发方式1").SelectedIndex = 0;
                 窗.取<ComboBox>("comboBox天1").SelectedIndex = 15;
                 窗.取<ComboBox>("comboBox时1").SelectedIndex = 8;
                 窗.取<ComboBox>("comboBox分1").SelectedIndex = 30;
