@@ -349,7 +349,7 @@ namespace V49_SETUP
                 {
                     Convert.ToUInt64(应答行[0]);
                     Convert.ToUInt64(应答行[2]);
-                    Convert.ToUInt64(应答行[4], 0x10);
+                    Convert.ToUInt64(应答行[4], 16);
 
                     if (用户下载 == false)
                     {
